@@ -1,0 +1,388 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace wfxctl32
+{
+   /// <summary>
+   /// This is one helper per subscription, as in the other sink file. Only the delegate set by its
+   /// add_ method is non-null, and the cookie identifies its Advise.
+   /// </summary>
+   [ClassInterface(ClassInterfaceType.None)]
+	public sealed class ISDKWinFaxSink_SinkHelper : ISDKWinFaxSink
+	{
+		public ISDKWinFaxSink_HostMailBoxChangeEventHandler m_HostMailBoxChangeDelegate;
+		public ISDKWinFaxSink_EventReceivedExEventHandler m_EventReceivedExDelegate;
+		public ISDKWinFaxSink_GetIdentifierEventHandler m_GetIdentifierDelegate;
+		public ISDKWinFaxSink_HostShuttingDownEventHandler m_HostShuttingDownDelegate;
+		public ISDKWinFaxSink_JobGoneActiveEventHandler m_JobGoneActiveDelegate;
+		public ISDKWinFaxSink_JobCompletedEventHandler m_JobCompletedDelegate;
+		public ISDKWinFaxSink_EventReceivedEventHandler m_EventReceivedDelegate;
+		public ISDKWinFaxSink_EntryIDReadyEventHandler m_EntryIDReadyDelegate;
+		public int m_dwCookie = 0;
+		public void HostMailBoxChange()
+		{
+			if (m_HostMailBoxChangeDelegate != null){
+				m_HostMailBoxChangeDelegate();}
+		}
+		/// <summary>
+		/// The two integers are passed through unchanged as 32-bit values. Their meaning comes from
+		/// the host.
+		/// </summary>
+		public void EventReceivedEx([In,MarshalAs(UnmanagedType.BStr)] System.String lpszBalance, [In,MarshalAs(UnmanagedType.I4)] System.Int32 lBalanceType, [In,MarshalAs(UnmanagedType.I4)] System.Int32 lSeverity)
+		{
+			if (m_EventReceivedExDelegate != null){
+				m_EventReceivedExDelegate(lpszBalance,lBalanceType,lSeverity);}
+		}
+		/// <summary>
+		/// Every advised helper answers this call. A helper without an identifier handler returns
+		/// null, which marshals as a null BSTR.
+		/// </summary>
+		public System.String GetIdentifier()
+		{
+			if (m_GetIdentifierDelegate != null){
+				return(m_GetIdentifierDelegate());}
+					return(null);
+		}
+		public void HostShuttingDown()
+		{
+			if (m_HostShuttingDownDelegate != null){
+				m_HostShuttingDownDelegate();}
+		}
+		public void JobGoneActive([In,MarshalAs(UnmanagedType.BStr)] System.String bstrJobParamsIn)
+		{
+			if (m_JobGoneActiveDelegate != null){
+				m_JobGoneActiveDelegate(bstrJobParamsIn);}
+		}
+		/// <summary>
+		/// The flags are handed to the handler as received, without interpretation.
+		/// </summary>
+		public void JobCompleted([In,MarshalAs(UnmanagedType.BStr)] System.String bstrJobParams, [In,MarshalAs(UnmanagedType.I4)] System.Int32 dwOriginalFlags)
+		{
+			if (m_JobCompletedDelegate != null){
+				m_JobCompletedDelegate(bstrJobParams,dwOriginalFlags);}
+		}
+		public void EventReceived([In,MarshalAs(UnmanagedType.BStr)] System.String bstrXmlEvent)
+		{
+			if (m_EventReceivedDelegate != null){
+				m_EventReceivedDelegate(bstrXmlEvent);}
+		}
+		public void EntryIDReady([In,MarshalAs(UnmanagedType.BStr)] System.String strServiceName, [In,MarshalAs(UnmanagedType.BStr)] System.String strUID)
+		{
+			if (m_EntryIDReadyDelegate != null){
+				m_EntryIDReadyDelegate(strServiceName,strUID);}
+		}
+		internal ISDKWinFaxSink_SinkHelper()
+		{
+			m_HostMailBoxChangeDelegate = null;
+			m_EventReceivedExDelegate = null;
+			m_GetIdentifierDelegate = null;
+			m_HostShuttingDownDelegate = null;
+			m_JobGoneActiveDelegate = null;
+			m_JobCompletedDelegate = null;
+			m_EventReceivedDelegate = null;
+			m_EntryIDReadyDelegate = null;
+		}
+	}
+	internal sealed partial class ISDKWinFaxSink_EventProvider : ISDKWinFaxSink_Event,IDisposable
+	{
+		private System.Runtime.InteropServices.UCOMIConnectionPointContainer m_ConnectionPointContainer;
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
+		private void Init()
+		{
+      UCOMIConnectionPoint tmp = null;
+			// This is the interface ID of the sink interface, used to locate its connection point
+			// in the container.
+			Guid tmp_guid = new Guid(new byte[]{(byte)0x83, (byte)0xBB, (byte)0x97, (byte)0x0A, (byte)0x5A, (byte)0xFF, (byte)0xD0, (byte)0x11, (byte)0xBD, (byte)0x2E, (byte)0x00, (byte)0x80, (byte)0x5F, (byte)0x98, (byte)0xAB, (byte)0x78});
+      m_ConnectionPointContainer.FindConnectionPoint(ref(tmp_guid), out(tmp));
+      m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+		public void add_HostMailBoxChange(ISDKWinFaxSink_HostMailBoxChangeEventHandler tmpDelegate)
+		{
+			lock(this){
+      // The connection point is initialised lazily on the first subscription, and again after the
+      // last removal released it.
+      if (m_ConnectionPoint == null) Init();
+      ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
+      int dwCookie = 0;
+      // The cookie from Advise is stored on the helper before the helper is listed, so remove can
+      // always unadvise it.
+      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
+      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      tmpEventSinkHelper.m_HostMailBoxChangeDelegate = tmpDelegate;
+      m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+			}
+		}
+		public void remove_HostMailBoxChange(ISDKWinFaxSink_HostMailBoxChangeEventHandler tmpDelegate)
+		{
+			lock(this){
+      // Count is captured before RemoveAt, so a value of 1 marks the removal of the final helper.
+      int Count = m_aEventSinkHelpers.Count;
+      for(int i = 0; i < Count; i++){
+        ISDKWinFaxSink_SinkHelper tmp = (ISDKWinFaxSink_SinkHelper)m_aEventSinkHelpers[i];
+        // The first helper whose delegate equals the argument is removed. Delegate equality means
+        // same target and same method, so duplicates need one remove each.
+        if ((tmp.m_HostMailBoxChangeDelegate != null) && (tmp.m_HostMailBoxChangeDelegate.Equals(tmpDelegate))){
+          m_aEventSinkHelpers.RemoveAt(i);
+          m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+          // With no helpers left, the connection point is released and both fields return to null,
+          // ready for Init.
+          if (Count == 1){
+           System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+           m_ConnectionPoint = null;
+           m_aEventSinkHelpers = null;}
+          // Exit after one match, because the list shifted and Count is stale.
+          break;}}
+			}
+		}
+		public void add_EventReceivedEx(ISDKWinFaxSink_EventReceivedExEventHandler tmpDelegate)
+		{
+			lock(this){
+      if (m_ConnectionPoint == null) Init();
+      ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
+      int dwCookie = 0;
+      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
+      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      tmpEventSinkHelper.m_EventReceivedExDelegate = tmpDelegate;
+      m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+			}
+		}
+		public void remove_EventReceivedEx(ISDKWinFaxSink_EventReceivedExEventHandler tmpDelegate)
+		{
+			lock(this){
+      int Count = m_aEventSinkHelpers.Count;
+      for(int i = 0; i < Count; i++){
+        ISDKWinFaxSink_SinkHelper tmp = (ISDKWinFaxSink_SinkHelper)m_aEventSinkHelpers[i];
+        if ((tmp.m_EventReceivedExDelegate != null) && (tmp.m_EventReceivedExDelegate.Equals(tmpDelegate))){
+          m_aEventSinkHelpers.RemoveAt(i);
+          m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+          if (Count == 1){
+           System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+           m_ConnectionPoint = null;
+           m_aEventSinkHelpers = null;}
+          break;}}
+			}
+		}
+		/// <summary>
+		/// A handler added here supplies the string returned when the host asks for an identifier.
+		/// </summary>
+		public void add_GetIdentifier(ISDKWinFaxSink_GetIdentifierEventHandler tmpDelegate)
+		{
+			lock(this){
+      if (m_ConnectionPoint == null) Init();
+      ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
+      int dwCookie = 0;
+      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
+      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      tmpEventSinkHelper.m_GetIdentifierDelegate = tmpDelegate;
+      m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+			}
+		}
+		public void remove_GetIdentifier(ISDKWinFaxSink_GetIdentifierEventHandler tmpDelegate)
+		{
+			lock(this){
+      int Count = m_aEventSinkHelpers.Count;
+      for(int i = 0; i < Count; i++){
+        ISDKWinFaxSink_SinkHelper tmp = (ISDKWinFaxSink_SinkHelper)m_aEventSinkHelpers[i];
+        if ((tmp.m_GetIdentifierDelegate != null) && (tmp.m_GetIdentifierDelegate.Equals(tmpDelegate))){
+          m_aEventSinkHelpers.RemoveAt(i);
+          m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+          if (Count == 1){
+           System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+           m_ConnectionPoint = null;
+           m_aEventSinkHelpers = null;}
+          break;}}
+			}
+		}
+		/// <summary>
+		/// The host uses this to announce it is shutting down. Handlers run on the calling COM
+		/// thread before the call returns.
+		/// </summary>
+		public void add_HostShuttingDown(ISDKWinFaxSink_HostShuttingDownEventHandler tmpDelegate)
+		{
+			lock(this){
+      if (m_ConnectionPoint == null) Init();
+      ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
+      int dwCookie = 0;
+      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
+      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      tmpEventSinkHelper.m_HostShuttingDownDelegate = tmpDelegate;
+      m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+			}
+		}
+		public void remove_HostShuttingDown(ISDKWinFaxSink_HostShuttingDownEventHandler tmpDelegate)
+		{
+			lock(this){
+      int Count = m_aEventSinkHelpers.Count;
+      for(int i = 0; i < Count; i++){
+        ISDKWinFaxSink_SinkHelper tmp = (ISDKWinFaxSink_SinkHelper)m_aEventSinkHelpers[i];
+        if ((tmp.m_HostShuttingDownDelegate != null) && (tmp.m_HostShuttingDownDelegate.Equals(tmpDelegate))){
+          m_aEventSinkHelpers.RemoveAt(i);
+          m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+          if (Count == 1){
+           System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+           m_ConnectionPoint = null;
+           m_aEventSinkHelpers = null;}
+          break;}}
+			}
+		}
+		public void add_JobGoneActive(ISDKWinFaxSink_JobGoneActiveEventHandler tmpDelegate)
+		{
+			lock(this){
+      if (m_ConnectionPoint == null) Init();
+      ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
+      int dwCookie = 0;
+      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
+      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      tmpEventSinkHelper.m_JobGoneActiveDelegate = tmpDelegate;
+      m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+			}
+		}
+		public void remove_JobGoneActive(ISDKWinFaxSink_JobGoneActiveEventHandler tmpDelegate)
+		{
+			lock(this){
+      int Count = m_aEventSinkHelpers.Count;
+      for(int i = 0; i < Count; i++){
+        ISDKWinFaxSink_SinkHelper tmp = (ISDKWinFaxSink_SinkHelper)m_aEventSinkHelpers[i];
+        if ((tmp.m_JobGoneActiveDelegate != null) && (tmp.m_JobGoneActiveDelegate.Equals(tmpDelegate))){
+          m_aEventSinkHelpers.RemoveAt(i);
+          m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+          if (Count == 1){
+           System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+           m_ConnectionPoint = null;
+           m_aEventSinkHelpers = null;}
+          break;}}
+			}
+		}
+		public void add_JobCompleted(ISDKWinFaxSink_JobCompletedEventHandler tmpDelegate)
+		{
+			lock(this){
+      if (m_ConnectionPoint == null) Init();
+      ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
+      int dwCookie = 0;
+      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
+      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      tmpEventSinkHelper.m_JobCompletedDelegate = tmpDelegate;
+      m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+			}
+		}
+		public void remove_JobCompleted(ISDKWinFaxSink_JobCompletedEventHandler tmpDelegate)
+		{
+			lock(this){
+      int Count = m_aEventSinkHelpers.Count;
+      for(int i = 0; i < Count; i++){
+        ISDKWinFaxSink_SinkHelper tmp = (ISDKWinFaxSink_SinkHelper)m_aEventSinkHelpers[i];
+        if ((tmp.m_JobCompletedDelegate != null) && (tmp.m_JobCompletedDelegate.Equals(tmpDelegate))){
+          m_aEventSinkHelpers.RemoveAt(i);
+          m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+          if (Count == 1){
+           System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+           m_ConnectionPoint = null;
+           m_aEventSinkHelpers = null;}
+          break;}}
+			}
+		}
+		public void add_EventReceived(ISDKWinFaxSink_EventReceivedEventHandler tmpDelegate)
+		{
+			lock(this){
+      if (m_ConnectionPoint == null) Init();
+      ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
+      int dwCookie = 0;
+      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
+      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      tmpEventSinkHelper.m_EventReceivedDelegate = tmpDelegate;
+      m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+			}
+		}
+		public void remove_EventReceived(ISDKWinFaxSink_EventReceivedEventHandler tmpDelegate)
+		{
+			lock(this){
+      int Count = m_aEventSinkHelpers.Count;
+      for(int i = 0; i < Count; i++){
+        ISDKWinFaxSink_SinkHelper tmp = (ISDKWinFaxSink_SinkHelper)m_aEventSinkHelpers[i];
+        if ((tmp.m_EventReceivedDelegate != null) && (tmp.m_EventReceivedDelegate.Equals(tmpDelegate))){
+          m_aEventSinkHelpers.RemoveAt(i);
+          m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+          if (Count == 1){
+           System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+           m_ConnectionPoint = null;
+           m_aEventSinkHelpers = null;}
+          break;}}
+			}
+		}
+		public void add_EntryIDReady(ISDKWinFaxSink_EntryIDReadyEventHandler tmpDelegate)
+		{
+			lock(this){
+      if (m_ConnectionPoint == null) Init();
+      ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
+      int dwCookie = 0;
+      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
+      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      tmpEventSinkHelper.m_EntryIDReadyDelegate = tmpDelegate;
+      m_aEventSinkHelpers.Add(tmpEventSinkHelper);
+			}
+		}
+		public void remove_EntryIDReady(ISDKWinFaxSink_EntryIDReadyEventHandler tmpDelegate)
+		{
+			lock(this){
+      int Count = m_aEventSinkHelpers.Count;
+      for(int i = 0; i < Count; i++){
+        ISDKWinFaxSink_SinkHelper tmp = (ISDKWinFaxSink_SinkHelper)m_aEventSinkHelpers[i];
+        if ((tmp.m_EntryIDReadyDelegate != null) && (tmp.m_EntryIDReadyDelegate.Equals(tmpDelegate))){
+          m_aEventSinkHelpers.RemoveAt(i);
+          m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+          if (Count == 1){
+           System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+           m_ConnectionPoint = null;
+           m_aEventSinkHelpers = null;}
+          break;}}
+			}
+		}
+		/// <summary>
+		/// The COM object passed in must implement the connection point container interface, or the
+		/// cast fails.
+		/// </summary>
+		public ISDKWinFaxSink_EventProvider(System.Object aContainer)
+		{
+    m_ConnectionPointContainer = (UCOMIConnectionPointContainer)aContainer;
+		}
+		public void Dispose()
+		{
+			Finalize(); GC.SuppressFinalize(this);
+		}
+	}
+	// Declaration of the class that implement the CoClass interface
+  [Guid("DA4E5220-FE02-11D0-BD2E-00805F98AB78")]
+  [ClassInterface((short)0)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+  [ComImport]
+  public class CHostCtrlClass : IHostCtrl, CHostCtrl
+  {
+    /// <summary>
+    /// The members are extern and InternalCall, so the runtime forwards each call to the COM
+    /// object. The DispIds must match the type library. PreserveSig makes the return value arrive
+    /// as the raw method result, with no HRESULT conversion to exceptions.
+    /// </summary>
+    [DispId(1)]
+   [MethodImpl(MethodImplOptions.PreserveSig|MethodImplOptions.InternalCall)]
+    public extern virtual bool IsAHost();
+    /// <summary>
+    /// The ref arguments are filled in by the host. The error code and the version numbers are
+    /// valid only as the host sets them.
+    /// </summary>
+    [DispId(2)]
+   [MethodImpl(MethodImplOptions.PreserveSig|MethodImplOptions.InternalCall)]
+    public extern virtual bool IsHostVerifyPasswordOSInfo([MarshalAs(UnmanagedType.BStr)] string password, ref short error, ref int majorver, ref int minorver, ref int TWVersion);
+    /// <summary>
+    /// The result is an int whose bits are defined by the host.
+    /// </summary>
+    [DispId(3)]
+   [MethodImpl(MethodImplOptions.PreserveSig|MethodImplOptions.InternalCall)]
+    public extern virtual int GetHostCapabilities();
+    [DispId(4)]
+   [MethodImpl(MethodImplOptions.PreserveSig|MethodImplOptions.InternalCall)]
+    public extern virtual bool PreFinalRelease();
+  }
+}
