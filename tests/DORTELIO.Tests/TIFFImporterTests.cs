@@ -1,0 +1,34 @@
+using System.IO;
+using DORTELIO.TIFFImporter;
+using Xunit;
+
+namespace DORTELIO.Tests
+{
+	public class TIFFImporterTests
+	{
+		[Fact]
+		public void ConvertFileWritesTheFaxFile()
+		{
+			using (StubFolder stub = new StubFolder())
+			{
+				string input = stub.Write("page.tif", "page one");
+				string output = Path.Combine(stub.Root, "page.fax");
+
+				Assert.Equal("OK", new Importer().ConvertFile(input, output));
+				Assert.Equal("page one", File.ReadAllText(output));
+			}
+		}
+
+		[Fact]
+		public void ConvertFileReportsMissingInput()
+		{
+			using (StubFolder stub = new StubFolder())
+			{
+				string output = Path.Combine(stub.Root, "page.fax");
+
+				Assert.Equal("File Missing -OR- Bad File Type", new Importer().ConvertFile(Path.Combine(stub.Root, "none.tif"), output));
+				Assert.False(File.Exists(output));
+			}
+		}
+	}
+}
