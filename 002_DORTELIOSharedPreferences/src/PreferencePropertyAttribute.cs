@@ -7,14 +7,19 @@ namespace DORTELIO.Shared.Preferences
 	public sealed class PreferencePropertyAttribute : Attribute
 	{
 		private Preference preference;
+
+		public PreferencePropertyAttribute(string Path, string Name, PreferenceType Type, object[] ListValues, string Description)
+		{
+			this.preference = new Preference(Path, Name, Type, ListValues, Description);
+		}
+
 		/// <summary>
-		/// Read-only auto-property; nothing shown assigns it, and the private preference field is
-		/// separate from it.
+		/// The preference given to the constructor, kept in the private preference field.
 		/// </summary>
 		public Preference Preference
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get;
+			get { return this.preference; }
 		}
 	}
 }

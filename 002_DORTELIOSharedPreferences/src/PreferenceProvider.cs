@@ -18,6 +18,20 @@ namespace DORTELIO.Shared.Preferences
         /// Receives the Preference that changed.
         /// </summary>
         public delegate void PreferenceChangedHandler(Preference Pref);
+
+        /// <summary>
+        /// Releases the loaded values and the XML document.
+        /// </summary>
+        public void Dispose()
+        {
+            if (Values != null)
+            {
+                Values.Clear();
+                Values = null;
+            }
+            RootElement = null;
+            Document = null;
+        }
     }
 
     [SerializableAttribute()]
@@ -32,5 +46,11 @@ namespace DORTELIO.Shared.Preferences
         String,
         Bool,
         File,
+        List,
+        Font,
+        /// <summary>
+        /// The fuller name of Bool; both name the same kind.
+        /// </summary>
+        Boolean = Bool,
     }
 }
