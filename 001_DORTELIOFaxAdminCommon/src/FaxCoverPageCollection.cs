@@ -11,6 +11,15 @@ namespace DORTELIO.FaxAdmin.Common
 			internal IEnumerator InnerEnumerator;
 			internal IEnumerable SourceList;
 
+			internal FaxCoverPageEnumerator(IEnumerable SourceList)
+			{
+				this.SourceList = SourceList;
+				this.InnerEnumerator = SourceList.GetEnumerator();
+			}
+
+			public bool MoveNext() { return InnerEnumerator.MoveNext(); }
+			public void Reset() { InnerEnumerator.Reset(); }
+
 			public FaxCoverPage Current { get { return (FaxCoverPage)InnerEnumerator.Current; } }
 			/// <summary>
 			/// Casts here too, so a non-page item fails on access.
@@ -23,6 +32,10 @@ namespace DORTELIO.FaxAdmin.Common
 		internal ListChangedEventHandler ListChangedHandlers;
 
 		public event EventHandler Disposed { add { DisposedHandlers += value; } remove { DisposedHandlers -= value; } }
+
+		public int Add(FaxCoverPage page) { return List.Add(page); }
+
+		public new FaxCoverPageEnumerator GetEnumerator() { return new FaxCoverPageEnumerator(this.InnerList); }
 
 		public FaxCoverPage this[int index] { get { return ((FaxCoverPage)List[index]); } set { this.List[index] = value; } }
 		/// <summary>
@@ -52,5 +65,31 @@ namespace DORTELIO.FaxAdmin.Common
 		bool IBindingList.IsSorted { get { return false; } }
 		ListSortDirection IBindingList.SortDirection { get { return ListSortDirection.Ascending; } }
 		PropertyDescriptor IBindingList.SortProperty { get { return null; } }
+
+		object IBindingList.AddNew() { throw new NotSupportedException(); }
+		int IBindingList.Find(PropertyDescriptor property, object key) { throw new NotSupportedException(); }
+		void IBindingList.ApplySort(PropertyDescriptor property, ListSortDirection direction) { throw new NotSupportedException(); }
+		void IBindingList.AddIndex(PropertyDescriptor property) { }
+		void IBindingList.RemoveIndex(PropertyDescriptor property) { }
+		void IBindingList.RemoveSort() { }
+
+		protected override void OnInsertComplete(int index, object value) { OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index)); }
+		protected override void OnRemoveComplete(int index, object value) { OnListChanged(new ListChangedEventArgs(ListChangedType.ItemDeleted, index)); }
+		protected override void OnSetComplete(int index, object oldValue, object newValue) { OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index)); }
+		protected override void OnClearComplete() { OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1)); }
+
+		protected virtual void OnListChanged(ListChangedEventArgs e) { if (ListChangedHandlers != null) ListChangedHandlers(this, e); }
+
+		/// <summary>
+		/// A new collection holding the same pages.
+		/// </summary>
+		public object Clone()
+		{
+			FaxCoverPageCollection clone = new FaxCoverPageCollection();
+			foreach (FaxCoverPage page in this) clone.Add(page);
+			return clone;
+		}
+
+		public void Dispose() { if (DisposedHandlers != null) DisposedHandlers(this, EventArgs.Empty); }
 	}
 }

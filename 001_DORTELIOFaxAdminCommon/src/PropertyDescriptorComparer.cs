@@ -10,5 +10,11 @@ namespace DORTELIO.FaxAdmin.Common
 		/// </summary>
 		internal ListSortDirection Direction;
 		internal PropertyDescriptor Property;
+
+		public int Compare(object x, object y)
+		{
+			int result = Comparer.Default.Compare(Property.GetValue(x), Property.GetValue(y));
+			return (Direction == ListSortDirection.Descending) ? -result : result;
+		}
 	}
 }

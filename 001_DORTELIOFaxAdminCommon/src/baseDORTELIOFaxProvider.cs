@@ -1,5 +1,4 @@
 using System;
-using Lx.Shared;
 using System.Collections;
 using System.Windows.Forms;
 using DORTELIO.FaxAdmin.Common.Controls.Forms;

@@ -73,6 +73,7 @@ namespace DORTELIO.FaxAdmin.Common.Controls.Forms
 			this.FolderComboBox.Name = "cboFolders";
 			this.FolderComboBox.Size = new System.Drawing.Size(352, 21);
 			this.FolderComboBox.TabIndex = 1;
+			this.FolderComboBox.SelectedIndexChanged += new System.EventHandler(this.FolderComboBox_SelectedIndexChanged);
 			// 
 			// FolderLabel
 			// 
@@ -104,6 +105,7 @@ namespace DORTELIO.FaxAdmin.Common.Controls.Forms
 			this.Name = "FaxView";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Fax Queue";
+			this.ActiveControl = this.FolderComboBox;
 			((System.ComponentModel.ISupportInitialize)(this.FolderGrid)).EndInit();
 			this.ContentPanel.ResumeLayout(false);
 			this.ResumeLayout(false);

@@ -4,7 +4,6 @@ using DevExpress.UserSkins;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.XtraEditors;
-using Lx.Shared;
 
 namespace DORTELIO.FaxAdmin.Common.Controls.Forms
 {
@@ -24,9 +23,18 @@ namespace DORTELIO.FaxAdmin.Common.Controls.Forms
 		/// <summary>
 		/// Designer fields are internal so other forms in this assembly can reach them.
 		/// </summary>
-		internal DORTELIO.FaxAdmin.Common.FaxFolderChangedHandler FolderChangedHandler;
+		internal DORTELIO.FaxAdmin.Common.Controls.Forms.FaxFolderChangedHandler FolderChangedHandler;
 
-		public event DORTELIO.FaxAdmin.Common.FaxFolderChangedHandler FaxFolderChanged;
+		public FaxView()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Raised with the folder chosen in the folder list; the list the handler returns fills the
+		/// grid.
+		/// </summary>
+		public event DORTELIO.FaxAdmin.Common.Controls.Forms.FaxFolderChangedHandler FaxFolderChanged { add { FolderChangedHandler += value; } remove { FolderChangedHandler -= value; } }
 		/// <summary>
 		/// Write-only; the combo box is a DropDownList, so users can pick only folders passed in
 		/// here.
@@ -35,10 +43,16 @@ namespace DORTELIO.FaxAdmin.Common.Controls.Forms
 		{
 			set
 			{
-				// Items are appended, never cleared, so assigning twice lists the earlier folders
-				// again.
+				// The list is replaced, so assigning twice lists only the latest folders.
+				this.FolderComboBox.Items.Clear();
 				this.FolderComboBox.Items.AddRange(value);
 			}
+		}
+
+		private void FolderComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if (FolderChangedHandler != null)
+				this.FolderGrid.DataSource = FolderChangedHandler(this, this.FolderComboBox.SelectedItem);
 		}
 
 	}

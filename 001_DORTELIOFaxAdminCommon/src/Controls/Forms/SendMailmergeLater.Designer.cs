@@ -59,6 +59,7 @@ namespace DORTELIO.FaxAdmin.Common.Controls.Forms
 			// 
 			// dtDate
 			// 
+			this.dtDate.Enabled = false;
 			this.dtDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
 			this.dtDate.Location = new System.Drawing.Point(32, 56);
 			this.dtDate.Name = "dtDate";
@@ -67,6 +68,7 @@ namespace DORTELIO.FaxAdmin.Common.Controls.Forms
 			// 
 			// dtTime
 			// 
+			this.dtTime.Enabled = false;
 			this.dtTime.Format = System.Windows.Forms.DateTimePickerFormat.Time;
 			this.dtTime.Location = new System.Drawing.Point(32, 88);
 			this.dtTime.Name = "dtTime";

@@ -31,6 +31,20 @@ namespace DORTELIO.FaxAdmin.Common.Controls.Forms
 		internal System.ComponentModel.IContainer ComponentContainer = null;
         internal Label DelayLabel;
 
+		public SendMailmergeLater()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// The date and time pickers are enabled only while Send Later is checked.
+		/// </summary>
+		private void chkSendLater_CheckedChanged(object sender, EventArgs e)
+		{
+			this.dtDate.Enabled = this.chkSendLater.Checked;
+			this.dtTime.Enabled = this.chkSendLater.Checked;
+		}
+
 		/// <summary>
 		/// Setting this raises chkSendLater's CheckedChanged, the same as a user click.
 		/// </summary>

@@ -20,5 +20,61 @@ namespace DORTELIO.FaxAdmin.Common.Controls.Forms
 
 		internal DefaultToolTipController ToolTips;
 		internal Panel OptionsPanel;
+
+		public baseQuickOptions()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Send closes the dialog with OK and Cancel with Cancel; the options sit in OptionsPanel.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.OptionsPanel = new System.Windows.Forms.Panel();
+			this.SendButton = new DevExpress.XtraEditors.SimpleButton();
+			this.CancelButton = new DevExpress.XtraEditors.SimpleButton();
+			this.SuspendLayout();
+			// 
+			// OptionsPanel
+			// 
+			this.OptionsPanel.Location = new System.Drawing.Point(8, 8);
+			this.OptionsPanel.Name = "OptionsPanel";
+			this.OptionsPanel.Size = new System.Drawing.Size(272, 152);
+			this.OptionsPanel.TabIndex = 0;
+			// 
+			// SendButton
+			// 
+			this.SendButton.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.SendButton.Location = new System.Drawing.Point(128, 168);
+			this.SendButton.Name = "SendButton";
+			this.SendButton.Size = new System.Drawing.Size(72, 24);
+			this.SendButton.TabIndex = 1;
+			this.SendButton.Text = "Send";
+			// 
+			// CancelButton
+			// 
+			this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.CancelButton.Location = new System.Drawing.Point(208, 168);
+			this.CancelButton.Name = "CancelButton";
+			this.CancelButton.Size = new System.Drawing.Size(72, 24);
+			this.CancelButton.TabIndex = 2;
+			this.CancelButton.Text = "Cancel";
+			// 
+			// baseQuickOptions
+			// 
+			this.AcceptButton = this.SendButton;
+			base.CancelButton = this.CancelButton;
+			this.ClientSize = new System.Drawing.Size(288, 200);
+			this.Controls.Add(this.OptionsPanel);
+			this.Controls.Add(this.SendButton);
+			this.Controls.Add(this.CancelButton);
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "baseQuickOptions";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.Text = "Quick Options";
+			this.ResumeLayout(false);
+		}
 	}
 }
