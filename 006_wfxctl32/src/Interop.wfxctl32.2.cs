@@ -273,6 +273,24 @@ namespace wfxctl32
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(64)]
         public virtual extern short ShowCallProgress(short nCallProgress);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_Status(ISDK_Sink_StatusEventHandler tmpDelegate);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Status(ISDK_Sink_StatusEventHandler tmpDelegate);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_ReceivedEvent(ISDK_Sink_ReceivedEventEventHandler tmpDelegate);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ReceivedEvent(ISDK_Sink_ReceivedEventEventHandler tmpDelegate);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_EntryIDReady(ISDK_Sink_EntryIDReadyEventHandler tmpDelegate);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_EntryIDReady(ISDK_Sink_EntryIDReadyEventHandler tmpDelegate);
     }
 
     /// <summary>

@@ -461,11 +461,10 @@ namespace wfxctl32 {
     }
     
     /// <summary>
-    /// Hidden from the type library and not COM-visible, so this delegate exists only for .NET
-    /// event wiring and is never exposed back to COM. Its parameter list must stay identical to
+    /// Not COM-visible, so this delegate exists only for .NET event wiring and is never exposed
+    /// back to COM. Its parameter list must stay identical to
     /// ISDKWinFaxSink.EntryIDReady.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void ISDKWinFaxSink_EntryIDReadyEventHandler(
                     [MarshalAs(UnmanagedType.BStr)] string HostEID, 
@@ -475,7 +474,6 @@ namespace wfxctl32 {
     /// Must match ISDKWinFaxSink.EventReceived exactly, one BSTR parameter, or the event bridge
     /// cannot bind the handler.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void ISDKWinFaxSink_EventReceivedEventHandler(
                     [MarshalAs(UnmanagedType.BStr)] string entryID);

@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DORTELIO.FaxAdmin.Common.Controls.Forms;
 
@@ -25,8 +27,11 @@ namespace DORTELIO.Examples
 				case "later":
 					Later();
 					return 0;
+				case "winfax":
+					WinFaxEvents();
+					return 0;
 				default:
-					Console.WriteLine("Examples.exe tiff IN OUT | queue | later");
+					Console.WriteLine("Examples.exe tiff IN OUT | queue | later | winfax");
 					return 1;
 			}
 		}
@@ -63,6 +68,21 @@ namespace DORTELIO.Examples
 				return faxes;
 			};
 			view.ShowDialog();
+		}
+
+		/// <summary>
+		/// Does the runtime's part: finds the event provider named by ISDK_Sink_Event's
+		/// ComEventInterface and creates it over the WinFax server stand-in.
+		/// </summary>
+		static void WinFaxEvents()
+		{
+			WinFax.WinFaxServer server = new WinFax.WinFaxServer();
+			ComEventInterfaceAttribute events = (ComEventInterfaceAttribute)typeof(wfxctl32.ISDK_Sink_Event).GetCustomAttributes(typeof(ComEventInterfaceAttribute), false)[0];
+			wfxctl32.ISDK_Sink_Event provider = (wfxctl32.ISDK_Sink_Event)Activator.CreateInstance(events.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { server }, null);
+
+			provider.add_Status(delegate(string message) { Console.WriteLine("Status: " + message); });
+			server.FireEvent(WinFax.WinFaxServer.SDKSink, "Status", "Dialing 555-0101");
+			server.FireEvent(WinFax.WinFaxServer.SDKSink, "Status", "Fax sent");
 		}
 
 		static void Later()
