@@ -12,6 +12,10 @@ namespace DORTELIO.FaxAdmin.Common
 		/// </summary>
 		public Hashtable Preferences = null; // a generic hashtable for storing stuff
 		internal Hashtable ProviderSettings = new Hashtable();
+		/// <summary>
+		/// The default cover page, kept here for the providers' DefaultCover.
+		/// </summary>
+		protected FaxCoverPage base_DefaultCover = null;
 		public abstract string Name {get; }
 
 		public abstract bool HasCoverPages {get;}

@@ -48,7 +48,17 @@ namespace DORTELIO.FaxAdmin.Providers.MSFaxXP
         internal bool Sending = true;
         internal bool Disposed;
 
+        internal DORTELIO.FaxAdmin.Common.FaxCoverPageCollection coverPages = null;
+        internal bool attachFile;
+        internal string priorityURGENT = "Normal";
+        internal bool offPeak;
+
         #endregion	
+
+        public FaxProvider()
+        {
+            this.QuickOptionsStore = new QuickOptions();
+        }
 
         /// <summary>
         /// Reads and writes the base class's cover page, so the preference and the base default
@@ -71,7 +81,18 @@ namespace DORTELIO.FaxAdmin.Providers.MSFaxXP
 		
 		public override DORTELIO.FaxAdmin.Common.FaxCoverPageCollection CoverPages 
 		{
-			get { return this.coverPages; }
+			get
+			{
+				// Filled from the server's cover pages the first time it is read.
+				if (this.coverPages == null)
+				{
+					ConnectServer();
+					this.coverPages = new DORTELIO.FaxAdmin.Common.FaxCoverPageCollection();
+					foreach (string file in this.Server.GetCoverPages())
+						this.coverPages.Add(new DORTELIO.FaxAdmin.Common.FaxCoverPage(System.IO.Path.GetFileNameWithoutExtension(file), file));
+				}
+				return this.coverPages;
+			}
 		}
 
 		public override baseQuickOptions QuickOptions
@@ -132,5 +153,98 @@ namespace DORTELIO.FaxAdmin.Providers.MSFaxXP
             // false makes a missing registration yield null instead of throwing.
             get { return Type.GetTypeFromProgID("Faxcomex.FaxServer", false) != null; }
         }	
+
+        /// <summary>
+        /// Creates and connects the fax server the first time it is needed.
+        /// </summary>
+        internal void ConnectServer()
+        {
+            if (this.Server == null)
+            {
+                FAXCOMEXLib.FaxServer server = new FAXCOMEXLib.FaxServer();
+                server.Connect("");
+                this.Server = server;
+            }
+        }
+
+        /// <summary>
+        /// Submits the send's document to its fax number and recipient with its cover page (else
+        /// DefaultCover), Priority and OffPeak, and keeps an MSSendThread polling the job in
+        /// FaxSends until it ends.
+        /// </summary>
+        public override void SendFax(baseFaxSend faxSend)
+        {
+            ConnectServer();
+            this.SelectedContact = faxSend.Contact;
+            this.Framework = faxSend.Framework;
+            this.RecipientName = faxSend.RecipientName;
+            this.RecipientNumber = faxSend.FaxNumber;
+            this.DocumentPath = faxSend.DocumentPath;
+            this.CoverPage = (faxSend.CoverPage != null) ? faxSend.CoverPage : this.DefaultCover;
+
+            FaxDocument document = new FaxDocument();
+            document.Body = this.DocumentPath;
+            document.Recipients.Add(this.RecipientNumber, this.RecipientName);
+            if (this.CoverPage != null)
+            {
+                document.CoverPageType = FAX_COVERPAGE_TYPE_ENUM.fcptLOCAL;
+                document.CoverPage = this.CoverPage.FilePath;
+            }
+            switch (this.Priority)
+            {
+                case "Low": document.Priority = FAX_PRIORITY_TYPE_ENUM.fptLOW; break;
+                case "High": document.Priority = FAX_PRIORITY_TYPE_ENUM.fptHIGH; break;
+                default: document.Priority = FAX_PRIORITY_TYPE_ENUM.fptNORMAL; break;
+            }
+            document.ScheduleType = this.OffPeak ? FAX_SCHEDULE_TYPE_ENUM.fstDISCOUNT_PERIOD : FAX_SCHEDULE_TYPE_ENUM.fstNOW;
+
+            string jobId = ((string[])document.ConnectedSubmit(this.Server))[0];
+
+            if (this.FaxSends == null) this.FaxSends = Hashtable.Synchronized(new Hashtable());
+            MSSendThread thread = new MSSendThread();
+            thread.FileName = this.DocumentPath;
+            thread.JobId = jobId;
+            thread.FaxSend = faxSend;
+            thread.Provider = this;
+            this.FaxSends[jobId] = thread;
+            thread.Start();
+        }
+
+        /// <summary>
+        /// Keeps the server's fax devices in ProviderSettings["Modems"]. DontScanForModems keeps the
+        /// list there without asking the server; otherwise bOverRideExistingModemList replaces the
+        /// list with the devices, else the devices not yet listed are added to it.
+        /// </summary>
+        public override void GetModems(bool bOverRideExistingModemList, bool DontScanForModems)
+        {
+            ArrayList modems = this.ProviderSettings["Modems"] as ArrayList;
+            if (DontScanForModems) return;
+            if (modems == null || bOverRideExistingModemList) modems = new ArrayList();
+
+            ConnectServer();
+            foreach (FaxDevice device in this.Server.GetDevices())
+            {
+                if (!modems.Contains(device.DeviceName)) modems.Add(device.DeviceName);
+            }
+            this.ProviderSettings["Modems"] = modems;
+        }
+
+        /// <summary>
+        /// Stops the polling threads and disconnects from the server.
+        /// </summary>
+        public override void Dispose()
+        {
+            if (this.FaxSends != null)
+            {
+                foreach (MSSendThread thread in new ArrayList(this.FaxSends.Values)) thread.Dispose();
+                this.FaxSends.Clear();
+            }
+            if (this.Server != null)
+            {
+                this.Server.Disconnect();
+                this.Server = null;
+            }
+            this.Disposed = true;
+        }
     }
 }

@@ -3,7 +3,13 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.IO;
 using System.Windows.Forms;
+using Act.Framework;
+using Act.Framework.Contacts;
+using Act.Framework.Histories;
+using DORTELIO.FaxAdmin.Common;
+using DORTELIO.Shared.Preferences;
 using DORTELIO.FaxAdmin.Common.Controls.Forms;
 
 namespace DORTELIO.Examples
@@ -30,8 +36,15 @@ namespace DORTELIO.Examples
 				case "winfax":
 					WinFaxEvents();
 					return 0;
+				case "msfaxxp":
+					DORTELIO.FaxAdmin.Providers.MSFaxXP.FaxProvider xp = new DORTELIO.FaxAdmin.Providers.MSFaxXP.FaxProvider();
+					Send(xp, args[1], args[2], args[3], delegate { return xp.FaxSends.Count; }, "msfax");
+					return 0;
+				case "preferences":
+					Preferences(typeof(DORTELIO.FaxAdmin.Providers.MSFaxXP.FaxProvider));
+					return 0;
 				default:
-					Console.WriteLine("Examples.exe tiff IN OUT | queue | later | winfax");
+					Console.WriteLine("Examples.exe tiff IN OUT | queue | later | winfax | msfaxxp DOCUMENT NUMBER NAME | preferences");
 					return 1;
 			}
 		}
@@ -83,6 +96,63 @@ namespace DORTELIO.Examples
 			provider.add_Status(delegate(string message) { Console.WriteLine("Status: " + message); });
 			server.FireEvent(WinFax.WinFaxServer.SDKSink, "Status", "Dialing 555-0101");
 			server.FireEvent(WinFax.WinFaxServer.SDKSink, "Status", "Fax sent");
+		}
+
+		static string StubFolder(string name)
+		{
+			string root = Environment.GetEnvironmentVariable("STUB_DIR");
+			if (String.IsNullOrEmpty(root)) root = Path.Combine(Path.GetTempPath(), "stubs-data");
+			return Path.Combine(root, name);
+		}
+
+		/// <summary>
+		/// Does the FaxAdmin host's part: an Act! framework and contact, a baseFaxSend for the
+		/// provider; lists the cover pages, sends, waits while pending() counts the fax, then prints
+		/// the outbox file the stand-in wrote under STUB_DIR/server and the contact's histories.
+		/// </summary>
+		static void Send(baseDORTELIOFaxProvider provider, string document, string number, string name, Func<int> pending, string server)
+		{
+			ActFramework framework = new ActFramework();
+			Contact contact = new Contact { FullName = name, FaxPhone = number };
+			foreach (FaxCoverPage page in provider.CoverPages) Console.WriteLine("Cover page: " + page.Name);
+			string outbox = Path.Combine(StubFolder(server), "outbox");
+			List<string> before = new List<string>(Directory.Exists(outbox) ? Directory.GetFiles(outbox) : new string[0]);
+
+			baseFaxSend send = new baseFaxSend { RecipientName = name, FaxNumber = number, Contact = contact, Framework = framework, DocumentPath = document };
+			provider.SendFax(send);
+			for (int i = 0; i < 120 && pending() > 0; i++) System.Threading.Thread.Sleep(250);
+			Console.WriteLine(pending() > 0 ? "Outcome: still pending" : "Outcome: ended");
+
+			foreach (string file in Directory.GetFiles(outbox))
+			{
+				if (before.Contains(file)) continue;
+				Console.WriteLine("Outbox " + Path.GetFileName(file) + ":");
+				Console.Write(File.ReadAllText(file));
+			}
+			foreach (History history in contact.Histories)
+				Console.WriteLine("History: " + history.Type + ", " + history.Regarding + (history.Attachment != null ? ", attached " + history.Attachment : ""));
+			if (contact.Histories.Count == 0) Console.WriteLine("History: none");
+			provider.Dispose();
+		}
+
+		/// <summary>
+		/// Lists the [PreferenceProperty] settings of each provider, as the FaxAdmin host reads them.
+		/// </summary>
+		static void Preferences(params Type[] providers)
+		{
+			foreach (Type provider in providers)
+			{
+				Console.WriteLine(provider.FullName + ":");
+				foreach (PropertyInfo property in provider.GetProperties())
+				{
+					foreach (PreferencePropertyAttribute attribute in property.GetCustomAttributes(typeof(PreferencePropertyAttribute), false))
+					{
+						Preference preference = attribute.Preference;
+						string values = preference.ListValues == null ? "" : String.Join("|", Array.ConvertAll(preference.ListValues, Convert.ToString));
+						Console.WriteLine("  " + preference.Path + " / " + preference.Name + " : " + preference.PreferenceType + " [" + values + "] \"" + preference.Description + "\" (" + property.Name + ")");
+					}
+				}
+			}
 		}
 
 		static void Later()
