@@ -17,9 +17,12 @@ namespace DORTELIO.FaxAdmin.Providers.MSFax2000
 
         internal Hashtable ExtraData;
 
-        internal DORTELIO.FaxAdmin.Common.FaxCoverPage CoverPage;
+        internal DORTELIO.FaxAdmin.Common.FaxCoverPageCollection CoverPage = new DORTELIO.FaxAdmin.Common.FaxCoverPageCollection();
 
         internal bool Initialized = false;
+
+        //The MSSendThread polling each submitted job, by job ID
+        internal Hashtable FaxSends = Hashtable.Synchronized(new Hashtable());
 
         #endregion
 
@@ -60,7 +63,11 @@ namespace DORTELIO.FaxAdmin.Providers.MSFax2000
 
         public override FaxCoverPageCollection CoverPages
         {
-            get{return CoverPage;}
+            get{
+                // Loading the server fills the collection from its cover pages.
+                this.LoadMSFaxServer("");
+                return CoverPage;
+            }
         }
 
         public override baseQuickOptions QuickOptions
@@ -75,12 +82,20 @@ namespace DORTELIO.FaxAdmin.Providers.MSFax2000
         public bool OffPeak
         {
             get{
+                // Like the cover page accessors, this loads the server first; a failed load reads
+                // as false.
+                if( Errors.Success != this.LoadMSFaxServer("")) {
+                    return false;
+                }
                 // Sending mode 0 means off-peak; any other value reads as false.
                 return (Server.SendingMode == 0)? true : false;
             }
             set{
-                // True maps to mode 0 and false to mode 1. Unlike the cover page accessors, this
-                // does not load the server first, so Server must already be set.
+                // True maps to mode 0 and false to mode 1. When the server cannot be loaded the
+                // assignment is silently dropped.
+                if( Errors.Success != this.LoadMSFaxServer("")) {
+                    return;
+                }
                 Server.SendingMode = ((value)?0:1);
             }
         }
@@ -97,6 +112,102 @@ namespace DORTELIO.FaxAdmin.Providers.MSFax2000
         }
 
         #endregion        
+
+        #region Methods
+
+        /// <summary>
+        /// Creates and connects the fax server once, filling CoverPage from its cover pages.
+        /// </summary>
+        internal Errors LoadMSFaxServer(string ServerName)
+        {
+            if (Initialized) {
+                return Errors.Success;
+            }
+            try {
+                FAXCOMLib.FaxServer server = new FAXCOMLib.FaxServer();
+                server.Connect(ServerName);
+                Server = server;
+            }
+            catch (System.Runtime.InteropServices.COMException) {
+                return Errors.ServerUnavailable;
+            }
+            CoverPage.Clear();
+            foreach (string file in Server.GetCoverPages()) {
+                CoverPage.Add(new FaxCoverPage(System.IO.Path.GetFileNameWithoutExtension(file), file));
+            }
+            Initialized = true;
+            return Errors.Success;
+        }
+
+        /// <summary>
+        /// Submits the send's document to its number with its cover page (else DefaultCover); an
+        /// MSSendThread polls the job until the server reports it completed or failed.
+        /// </summary>
+        public override void SendFax(baseFaxSend faxSend)
+        {
+            Errors result = this.LoadMSFaxServer("");
+            if (Errors.Success != result) {
+                throw new InvalidOperationException("The MS Fax server could not be loaded: " + result);
+            }
+            FaxCoverPage cover = (faxSend.CoverPage != null) ? faxSend.CoverPage : this.DefaultCover;
+
+            FAXCOMLib.FaxDoc document = Server.CreateDocument(faxSend.DocumentPath);
+            document.FaxNumber = faxSend.FaxNumber;
+            document.RecipientName = faxSend.RecipientName;
+            if (cover != null) {
+                document.CoverpageName = cover.FilePath;
+                document.SendCoverpage = 1;
+            }
+
+            MSSendThread thread = new MSSendThread();
+            thread.FilePath = faxSend.DocumentPath;
+            thread.Job = faxSend;
+            thread.Provider = this;
+            thread.Server = Server;
+            thread.JobId = document.Send();
+            FaxSends[thread.JobId] = thread;
+            thread.Start();
+        }
+
+        /// <summary>
+        /// Keeps the server's fax ports in ProviderSettings["Modems"], as the MS Fax XP provider
+        /// does: DontScanForModems keeps the list there without asking the server; otherwise
+        /// bOverRideExistingModemList replaces the list, else the new ports are added to it.
+        /// </summary>
+        public override void GetModems(bool bOverRideExistingModemList, bool DontScanForModems)
+        {
+            ArrayList modems = this.ProviderSettings["Modems"] as ArrayList;
+            if (DontScanForModems || Errors.Success != this.LoadMSFaxServer("")) {
+                return;
+            }
+            if (modems == null || bOverRideExistingModemList) {
+                modems = new ArrayList();
+            }
+            foreach (FAXCOMLib.FaxPort port in Server.GetPorts()) {
+                if (!modems.Contains(port.Name)) {
+                    modems.Add(port.Name);
+                }
+            }
+            this.ProviderSettings["Modems"] = modems;
+        }
+
+        /// <summary>
+        /// Stops the polling threads and disconnects from the server.
+        /// </summary>
+        public override void Dispose()
+        {
+            foreach (MSSendThread thread in new ArrayList(FaxSends.Values)) {
+                thread.Stop();
+            }
+            FaxSends.Clear();
+            if (Server != null) {
+                Server.Disconnect();
+                Server = null;
+            }
+            Initialized = false;
+        }
+
+        #endregion
 
     }//End of Class
 

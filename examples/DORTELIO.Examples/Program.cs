@@ -40,11 +40,15 @@ namespace DORTELIO.Examples
 					DORTELIO.FaxAdmin.Providers.MSFaxXP.FaxProvider xp = new DORTELIO.FaxAdmin.Providers.MSFaxXP.FaxProvider();
 					Send(xp, args[1], args[2], args[3], delegate { return xp.FaxSends.Count; }, "msfax");
 					return 0;
+				case "msfax2000":
+					DORTELIO.FaxAdmin.Providers.MSFax2000.FaxProvider ms2000 = new DORTELIO.FaxAdmin.Providers.MSFax2000.FaxProvider();
+					Send(ms2000, args[1], args[2], args[3], delegate { return ms2000.FaxSends.Count; }, "msfax2000");
+					return 0;
 				case "preferences":
-					Preferences(typeof(DORTELIO.FaxAdmin.Providers.MSFaxXP.FaxProvider));
+					Preferences(typeof(DORTELIO.FaxAdmin.Providers.MSFaxXP.FaxProvider), typeof(DORTELIO.FaxAdmin.Providers.MSFax2000.FaxProvider));
 					return 0;
 				default:
-					Console.WriteLine("Examples.exe tiff IN OUT | queue | later | winfax | msfaxxp DOCUMENT NUMBER NAME | preferences");
+					Console.WriteLine("Examples.exe tiff IN OUT | queue | later | winfax | msfaxxp DOCUMENT NUMBER NAME | msfax2000 DOCUMENT NUMBER NAME | preferences");
 					return 1;
 			}
 		}
@@ -149,7 +153,8 @@ namespace DORTELIO.Examples
 					{
 						Preference preference = attribute.Preference;
 						string values = preference.ListValues == null ? "" : String.Join("|", Array.ConvertAll(preference.ListValues, Convert.ToString));
-						Console.WriteLine("  " + preference.Path + " / " + preference.Name + " : " + preference.PreferenceType + " [" + values + "] \"" + preference.Description + "\" (" + property.Name + ")");
+						string type = (preference.PreferenceType == PreferenceType.Boolean) ? "Boolean" : preference.PreferenceType.ToString();
+						Console.WriteLine("  " + preference.Path + " / " + preference.Name + " : " + type + " [" + values + "] \"" + preference.Description + "\" (" + property.Name + ")");
 					}
 				}
 			}
