@@ -20,6 +20,8 @@ namespace DORTELIO.FaxAdmin.Common
 		internal CheckBox OptionCheckBox;
 		internal System.ComponentModel.IContainer Components;
 
+		internal SimpleButton OkButton;
+
 		public SelectAttachments()
 		{
 			InitializeComponent();
@@ -30,6 +32,7 @@ namespace DORTELIO.FaxAdmin.Common
 			this.AttachmentList = new DevExpress.XtraEditors.ListBoxControl();
 			this.AddButton = new DevExpress.XtraEditors.SimpleButton();
 			this.RemoveButton = new DevExpress.XtraEditors.SimpleButton();
+			this.OkButton = new DevExpress.XtraEditors.SimpleButton();
 			this.FileDialog = new System.Windows.Forms.OpenFileDialog();
 			((System.ComponentModel.ISupportInitialize)(this.AttachmentList)).BeginInit();
 			this.SuspendLayout();
@@ -44,7 +47,7 @@ namespace DORTELIO.FaxAdmin.Common
 			// 
 			// AddButton
 			// 
-			this.AddButton.Location = new System.Drawing.Point(128, 176);
+			this.AddButton.Location = new System.Drawing.Point(48, 176);
 			this.AddButton.Name = "AddButton";
 			this.AddButton.Size = new System.Drawing.Size(72, 24);
 			this.AddButton.TabIndex = 1;
@@ -53,12 +56,21 @@ namespace DORTELIO.FaxAdmin.Common
 			// 
 			// RemoveButton
 			// 
-			this.RemoveButton.Location = new System.Drawing.Point(208, 176);
+			this.RemoveButton.Location = new System.Drawing.Point(128, 176);
 			this.RemoveButton.Name = "RemoveButton";
 			this.RemoveButton.Size = new System.Drawing.Size(72, 24);
 			this.RemoveButton.TabIndex = 2;
 			this.RemoveButton.Text = "Remove";
 			this.RemoveButton.Click += new System.EventHandler(this.RemoveButton_Click);
+			// 
+			// OkButton
+			// 
+			this.OkButton.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.OkButton.Location = new System.Drawing.Point(208, 176);
+			this.OkButton.Name = "OkButton";
+			this.OkButton.Size = new System.Drawing.Size(72, 24);
+			this.OkButton.TabIndex = 3;
+			this.OkButton.Text = "OK";
 			// 
 			// FileDialog
 			// 
@@ -66,10 +78,12 @@ namespace DORTELIO.FaxAdmin.Common
 			// 
 			// SelectAttachments
 			// 
+			this.AcceptButton = this.OkButton;
 			this.ClientSize = new System.Drawing.Size(288, 208);
 			this.Controls.Add(this.AttachmentList);
 			this.Controls.Add(this.AddButton);
 			this.Controls.Add(this.RemoveButton);
+			this.Controls.Add(this.OkButton);
 			this.Name = "SelectAttachments";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Attachments";

@@ -44,11 +44,18 @@ namespace DORTELIO.Examples
 					DORTELIO.FaxAdmin.Providers.MSFax2000.FaxProvider ms2000 = new DORTELIO.FaxAdmin.Providers.MSFax2000.FaxProvider();
 					Send(ms2000, args[1], args[2], args[3], delegate { return ms2000.FaxSends.Count; }, "msfax2000");
 					return 0;
+				case "faxtalk":
+					T.T.Providers.FaxTalk.FaxProvider faxTalk = new T.T.Providers.FaxTalk.FaxProvider();
+					Send(faxTalk, args[1], args[2], args[3], delegate { return faxTalk.PendingFaxes.Count; }, "faxtalk");
+					return 0;
+				case "blast":
+					Blast(args);
+					return 0;
 				case "preferences":
 					Preferences(typeof(DORTELIO.FaxAdmin.Providers.MSFaxXP.FaxProvider), typeof(DORTELIO.FaxAdmin.Providers.MSFax2000.FaxProvider));
 					return 0;
 				default:
-					Console.WriteLine("Examples.exe tiff IN OUT | queue | later | winfax | msfaxxp DOCUMENT NUMBER NAME | msfax2000 DOCUMENT NUMBER NAME | preferences");
+					Console.WriteLine("Examples.exe tiff IN OUT | queue | later | winfax | msfaxxp DOCUMENT NUMBER NAME | msfax2000 DOCUMENT NUMBER NAME | faxtalk DOCUMENT NUMBER NAME | blast ATTACHMENT... | preferences");
 					return 1;
 			}
 		}
@@ -136,6 +143,40 @@ namespace DORTELIO.Examples
 			foreach (History history in contact.Histories)
 				Console.WriteLine("History: " + history.Type + ", " + history.Regarding + (history.Attachment != null ? ", attached " + history.Attachment : ""));
 			if (contact.Histories.Count == 0) Console.WriteLine("History: none");
+			provider.Dispose();
+		}
+
+		/// <summary>
+		/// Does the host's part for a FaxTalk fax blast: shows the blast dialog for two Act!
+		/// contacts with the attachments named, and after OK sends it, waits for the faxes and
+		/// prints the outbox and the contacts' histories.
+		/// </summary>
+		static void Blast(string[] args)
+		{
+			T.T.Providers.FaxTalk.FaxProvider provider = new T.T.Providers.FaxTalk.FaxProvider();
+			provider.ActFramework = new ActFramework();
+			Contact[] contacts = { new Contact { FullName = "Ann Lee", FaxPhone = "555-0101" }, new Contact { FullName = "Bob Ray", FaxPhone = "555-0102" } };
+			FaxBlast blast = provider.GetFaxBlastDialog(provider.QuickOptions);
+			foreach (Contact contact in contacts) blast.Recipients.Add(contact);
+			for (int i = 1; i < args.Length; i++) blast.AttachmentsDialog.AttachmentList.Items.Add(new FaxBlastFile { FileLocation = Path.GetFullPath(args[i]) });
+			if (blast.ShowDialog() != DialogResult.OK)
+			{
+				Console.WriteLine("Cancelled");
+				return;
+			}
+			string outbox = Path.Combine(StubFolder("faxtalk"), "outbox");
+			List<string> before = new List<string>(Directory.Exists(outbox) ? Directory.GetFiles(outbox) : new string[0]);
+			provider.SendBlast(blast);
+			for (int i = 0; i < 120 && provider.PendingFaxes.Count > 0; i++) System.Threading.Thread.Sleep(250);
+			foreach (string file in Directory.GetFiles(outbox))
+			{
+				if (before.Contains(file)) continue;
+				Console.WriteLine("Outbox " + Path.GetFileName(file) + ":");
+				Console.Write(File.ReadAllText(file));
+			}
+			foreach (Contact contact in contacts)
+				foreach (History history in contact.Histories)
+					Console.WriteLine("History of " + contact.FullName + ": " + history.Type + ", " + history.Regarding);
 			provider.Dispose();
 		}
 

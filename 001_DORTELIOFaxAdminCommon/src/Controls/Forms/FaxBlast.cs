@@ -40,6 +40,8 @@ namespace DORTELIO.FaxAdmin.Common.Controls.Forms
 		{
 			this.RecipientList.Items.Clear();
 			foreach (Contact contact in RecipientEntities) this.RecipientList.Items.Add(contact);
+			this.AttachmentList.Items.Clear();
+			this.AttachmentList.Items.AddRange(AttachmentsDialog.Attachments);
 		}
 
 		private void AttachmentsButton_Click(object sender, EventArgs e)
