@@ -1,4 +1,3 @@
-using System.Collections;
 using System.IO;
 using System.Threading;
 using Act.Framework;
@@ -137,20 +136,7 @@ namespace DORTELIO.Tests
 		{
 			using (StubFolder stub = Server())
 			{
-				FaxProvider provider = new FaxProvider();
-				ArrayList listed = new ArrayList { "Old modem", "Modem A" };
-
-				provider.ProviderSettings["Modems"] = listed.Clone();
-				provider.GetModems(false, true);
-				provider.GetModems(true, true);
-				Assert.Equal(listed.ToArray(), ((ArrayList)provider.ProviderSettings["Modems"]).ToArray());
-
-				provider.GetModems(false, false);
-				Assert.Equal(new object[] { "Old modem", "Modem A", "Modem B" }, ((ArrayList)provider.ProviderSettings["Modems"]).ToArray());
-
-				provider.GetModems(true, false);
-				Assert.Equal(new object[] { "Modem A", "Modem B" }, ((ArrayList)provider.ProviderSettings["Modems"]).ToArray());
-				provider.Dispose();
+				Modems.CheckAllFourCombinations(new FaxProvider());
 			}
 		}
 

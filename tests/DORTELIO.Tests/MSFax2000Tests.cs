@@ -1,4 +1,3 @@
-using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -13,7 +12,7 @@ namespace DORTELIO.Tests
 		static StubFolder Server()
 		{
 			StubFolder stub = new StubFolder();
-			stub.Write("msfax2000/devices.txt", "COM1\nCOM2\n");
+			stub.Write("msfax2000/devices.txt", "Modem A\nModem B\n");
 			stub.Write("msfax2000/coverpages/memo.cov", "memo");
 			return stub;
 		}
@@ -79,20 +78,7 @@ namespace DORTELIO.Tests
 		{
 			using (StubFolder stub = Server())
 			{
-				FaxProvider provider = new FaxProvider();
-				ArrayList listed = new ArrayList { "LPT1", "COM1" };
-
-				provider.ProviderSettings["Modems"] = listed.Clone();
-				provider.GetModems(false, true);
-				provider.GetModems(true, true);
-				Assert.Equal(listed.ToArray(), ((ArrayList)provider.ProviderSettings["Modems"]).ToArray());
-
-				provider.GetModems(false, false);
-				Assert.Equal(new object[] { "LPT1", "COM1", "COM2" }, ((ArrayList)provider.ProviderSettings["Modems"]).ToArray());
-
-				provider.GetModems(true, false);
-				Assert.Equal(new object[] { "COM1", "COM2" }, ((ArrayList)provider.ProviderSettings["Modems"]).ToArray());
-				provider.Dispose();
+				Modems.CheckAllFourCombinations(new FaxProvider());
 			}
 		}
 
