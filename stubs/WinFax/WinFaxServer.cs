@@ -36,12 +36,11 @@ namespace WinFax
 		}
 
 		/// <summary>
-		/// Calls the sink method named eventName with args on every sink advised for sinkIid and
-		/// returns how many sinks were called.
+		/// Calls the sink method named eventName with args on every sink advised for sinkIid.
 		/// </summary>
-		public int FireEvent(Guid sinkIid, string eventName, params object[] args)
+		public void FireEvent(Guid sinkIid, string eventName, params object[] args)
 		{
-			return points[sinkIid].Fire(eventName, args);
+			points[sinkIid].Fire(eventName, args);
 		}
 
 		/// <summary>
@@ -86,11 +85,9 @@ namespace WinFax
 			throw new NotImplementedException();
 		}
 
-		internal int Fire(string eventName, object[] args)
+		internal void Fire(string eventName, object[] args)
 		{
-			List<object> sinks = new List<object>(Sinks.Values);
-			foreach (object sink in sinks) sink.GetType().GetMethod(eventName).Invoke(sink, args);
-			return sinks.Count;
+			foreach (object sink in new List<object>(Sinks.Values)) sink.GetType().GetMethod(eventName).Invoke(sink, args);
 		}
 	}
 }
