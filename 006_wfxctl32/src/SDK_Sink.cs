@@ -96,6 +96,8 @@ namespace wfxctl32
 		}
 		public void remove_Status(ISDK_Sink_StatusEventHandler tmpDelegate){
 			lock(this){
+			// With no handler subscribed there is no list, and nothing to remove.
+			if (m_aEventSinkHelpers == null) return;
 			// Count is taken before RemoveAt. A value of 1 therefore means the list has just
 			// become empty.
 			int Count = m_aEventSinkHelpers.Count;
@@ -139,6 +141,7 @@ namespace wfxctl32
 		}
 		public void remove_ReceivedEvent(ISDK_Sink_ReceivedEventEventHandler tmpDelegate){
 			lock(this){
+			if (m_aEventSinkHelpers == null) return;
 			int Count = m_aEventSinkHelpers.Count;
 			for (int i = 0; i < Count; i++)
 			{
@@ -175,6 +178,7 @@ namespace wfxctl32
 		}
 		public void remove_EntryIDReady(ISDK_Sink_EntryIDReadyEventHandler tmpDelegate){
 			lock(this){
+			if (m_aEventSinkHelpers == null) return;
 			int Count = m_aEventSinkHelpers.Count;
 			for (int i = 0; i < Count; i++)
 			{

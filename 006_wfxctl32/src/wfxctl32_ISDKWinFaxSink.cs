@@ -118,6 +118,8 @@ namespace wfxctl32
 		public void remove_HostMailBoxChange(ISDKWinFaxSink_HostMailBoxChangeEventHandler tmpDelegate)
 		{
 			lock(this){
+      // With no handler subscribed there is no list, and nothing to remove.
+      if (m_aEventSinkHelpers == null) return;
       // Count is captured before RemoveAt, so a value of 1 marks the removal of the final helper.
       int Count = m_aEventSinkHelpers.Count;
       for(int i = 0; i < Count; i++){
@@ -152,6 +154,7 @@ namespace wfxctl32
 		public void remove_EventReceivedEx(ISDKWinFaxSink_EventReceivedExEventHandler tmpDelegate)
 		{
 			lock(this){
+      if (m_aEventSinkHelpers == null) return;
       int Count = m_aEventSinkHelpers.Count;
       for(int i = 0; i < Count; i++){
         ISDKWinFaxSink_SinkHelper tmp = (ISDKWinFaxSink_SinkHelper)m_aEventSinkHelpers[i];
@@ -183,6 +186,7 @@ namespace wfxctl32
 		public void remove_GetIdentifier(ISDKWinFaxSink_GetIdentifierEventHandler tmpDelegate)
 		{
 			lock(this){
+      if (m_aEventSinkHelpers == null) return;
       int Count = m_aEventSinkHelpers.Count;
       for(int i = 0; i < Count; i++){
         ISDKWinFaxSink_SinkHelper tmp = (ISDKWinFaxSink_SinkHelper)m_aEventSinkHelpers[i];
@@ -215,6 +219,7 @@ namespace wfxctl32
 		public void remove_HostShuttingDown(ISDKWinFaxSink_HostShuttingDownEventHandler tmpDelegate)
 		{
 			lock(this){
+      if (m_aEventSinkHelpers == null) return;
       int Count = m_aEventSinkHelpers.Count;
       for(int i = 0; i < Count; i++){
         ISDKWinFaxSink_SinkHelper tmp = (ISDKWinFaxSink_SinkHelper)m_aEventSinkHelpers[i];
@@ -243,6 +248,7 @@ namespace wfxctl32
 		public void remove_JobGoneActive(ISDKWinFaxSink_JobGoneActiveEventHandler tmpDelegate)
 		{
 			lock(this){
+      if (m_aEventSinkHelpers == null) return;
       int Count = m_aEventSinkHelpers.Count;
       for(int i = 0; i < Count; i++){
         ISDKWinFaxSink_SinkHelper tmp = (ISDKWinFaxSink_SinkHelper)m_aEventSinkHelpers[i];
@@ -271,6 +277,7 @@ namespace wfxctl32
 		public void remove_JobCompleted(ISDKWinFaxSink_JobCompletedEventHandler tmpDelegate)
 		{
 			lock(this){
+      if (m_aEventSinkHelpers == null) return;
       int Count = m_aEventSinkHelpers.Count;
       for(int i = 0; i < Count; i++){
         ISDKWinFaxSink_SinkHelper tmp = (ISDKWinFaxSink_SinkHelper)m_aEventSinkHelpers[i];
@@ -299,6 +306,7 @@ namespace wfxctl32
 		public void remove_EventReceived(ISDKWinFaxSink_EventReceivedEventHandler tmpDelegate)
 		{
 			lock(this){
+      if (m_aEventSinkHelpers == null) return;
       int Count = m_aEventSinkHelpers.Count;
       for(int i = 0; i < Count; i++){
         ISDKWinFaxSink_SinkHelper tmp = (ISDKWinFaxSink_SinkHelper)m_aEventSinkHelpers[i];
@@ -327,6 +335,7 @@ namespace wfxctl32
 		public void remove_EntryIDReady(ISDKWinFaxSink_EntryIDReadyEventHandler tmpDelegate)
 		{
 			lock(this){
+      if (m_aEventSinkHelpers == null) return;
       int Count = m_aEventSinkHelpers.Count;
       for(int i = 0; i < Count; i++){
         ISDKWinFaxSink_SinkHelper tmp = (ISDKWinFaxSink_SinkHelper)m_aEventSinkHelpers[i];

@@ -19,13 +19,13 @@ namespace DORTELIO.TIFFImporter
 
 		public string ConvertFile(string filenameIn, string filenameOut)
 		{
-			// Registers with the fax library on every call, storing the returned handle in AppInfo
-			// so FaxCreate can use it. The notify-window argument is this type's handle value
-			// truncated to 32 bits.
-			AppInfo = FaxRegisterApp(null as String, this.GetType().TypeHandle.Value.ToInt32());
+			// Registers with the fax library for this call, storing the returned handle in AppInfo
+			// so FaxCreate can use it. There is no window to notify.
+			AppInfo = FaxRegisterApp(null as String, 0);
 
 			// Returns 0 on success and a negative code on failure.
 			int ret = FaxCreate(AppInfo, filenameIn, filenameOut, 0);
+			FaxUnregisterApp(AppInfo);
 
 			// Maps codes 0 to -14 to fixed text. Any other value falls to the default, which keeps
 			// the raw number in the message.

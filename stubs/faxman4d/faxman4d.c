@@ -6,22 +6,37 @@
 
 #define MAX_APPS 64
 
+/* The handles of the registered apps; 0 marks a free slot. */
 static int registered[MAX_APPS];
-static int app_count = 0;
+static int last_handle = 0;
+
+static int slot_of(int pAppID)
+{
+	int i;
+	for (i = 0; i < MAX_APPS; i++)
+		if (registered[i] == pAppID) return i;
+	return -1;
+}
 
 int FaxRegisterApp(const char *AppID, int AppNotifyWnd)
 {
-	if (app_count == MAX_APPS) return -12;
-	registered[app_count] = app_count + 1;
-	return registered[app_count++];
+	int i = slot_of(0);
+	if (i < 0) return -12;
+	registered[i] = ++last_handle;
+	return registered[i];
+}
+
+int FaxUnregisterApp(int pAppID)
+{
+	int i = (pAppID > 0) ? slot_of(pAppID) : -1;
+	if (i < 0) return -14;
+	registered[i] = 0;
+	return 0;
 }
 
 static int known(int pAppID)
 {
-	int i;
-	for (i = 0; i < app_count; i++)
-		if (registered[i] == pAppID) return 1;
-	return 0;
+	return pAppID > 0 && slot_of(pAppID) >= 0;
 }
 
 int FaxCreate(int pAppID, const char *InputFiles, const char *FaxFile, int Flags)

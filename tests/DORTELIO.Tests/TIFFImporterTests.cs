@@ -30,5 +30,19 @@ namespace DORTELIO.Tests
 				Assert.False(File.Exists(output));
 			}
 		}
+
+		[Fact]
+		public void ConvertFileReleasesItsRegistrationEachTime()
+		{
+			using (StubFolder stub = new StubFolder())
+			{
+				string input = stub.Write("page.tif", "page one");
+				Importer importer = new Importer();
+
+				// More conversions than the fax library has registrations.
+				for (int i = 0; i < 100; i++)
+					Assert.Equal("OK", importer.ConvertFile(input, Path.Combine(stub.Root, i + ".fax")));
+			}
+		}
 	}
 }

@@ -52,5 +52,21 @@ namespace DORTELIO.Tests
 			Assert.Equal(1, server.SinkCount(WinFaxServer.SDKWinFaxSink));
 			Assert.Equal(new[] { "second J7" }, received.ToArray());
 		}
+
+		[Fact]
+		public void RemovingAHandlerThatIsNotSubscribedDoesNothing()
+		{
+			WinFaxServer server = new WinFaxServer();
+			ISDK_Sink_Event sdk = Provider<ISDK_Sink_Event>(server);
+			ISDKWinFaxSink_Event winFax = Provider<ISDKWinFaxSink_Event>(server);
+
+			sdk.remove_Status(delegate(string message) { });
+			sdk.remove_ReceivedEvent(delegate(string message) { });
+			sdk.remove_EntryIDReady(delegate(string entryID, short index) { });
+			winFax.remove_JobCompleted(delegate(string entryID, int status) { });
+
+			Assert.Equal(0, server.SinkCount(WinFaxServer.SDKSink));
+			Assert.Equal(0, server.SinkCount(WinFaxServer.SDKWinFaxSink));
+		}
 	}
 }
