@@ -518,6 +518,7 @@ namespace DORTELIO.FaxManager
             {
                 this.textCoverpage.Text = dlg.FileName;
             }
+            dlg.Dispose();
         }
 
         /// <summary>
@@ -531,6 +532,7 @@ namespace DORTELIO.FaxManager
             {
                 this.listAttachments.Items.Add(dlg.FileName);
             }
+            dlg.Dispose();
         }
 
         private void buttonDeleteFile_Click(object sender, EventArgs e)

@@ -22,6 +22,7 @@ namespace DalteRix
 			{
 				if ( components != null ) 
 				{	components.Dispose();	}
+				controller.Dispose();
 			}
 			base.Dispose( disposing );
 		}
@@ -57,17 +58,21 @@ namespace DalteRix
 					}
 				}
 			}
+			oReturnCollection.Dispose();
+			oSearch.Dispose();
 		}
 		
 		private void StopSpooler()
 		{
 			string Status = controller.Status.ToString();
 			
-			// Only a running service is stopped; a pending state skips the stop and leaves
-			// StartSpooler to see a non-Stopped status.
+			// Only a running service is stopped; one already stopping is waited for, so StartSpooler
+			// sees it Stopped.
 			if ( Status == "Running" )
 			{	controller.Stop();
 				controller.WaitForStatus( ServiceControllerStatus.Stopped, TimeSpan.FromSeconds( 60 ) ); }
+			else if ( Status == "StopPending" )
+			{	controller.WaitForStatus( ServiceControllerStatus.Stopped, TimeSpan.FromSeconds( 60 ) ); }
 		}
 		
 		private void StartSpooler()

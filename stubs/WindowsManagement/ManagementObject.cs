@@ -26,7 +26,7 @@ namespace System.Management
 		}
 	}
 
-	public class ManagementObjectSearcher
+	public class ManagementObjectSearcher : System.ComponentModel.Component
 	{
 		internal ObjectQuery Query;
 
@@ -46,11 +46,16 @@ namespace System.Management
 		}
 	}
 
-	public class ManagementObjectCollection : IEnumerable
+	public class ManagementObjectCollection : IEnumerable, IDisposable
 	{
 		internal List<ManagementObject> Objects = new List<ManagementObject>();
 
 		public IEnumerator GetEnumerator() { return Objects.GetEnumerator(); }
+
+		/// <summary>
+		/// The objects were read from their files in full, so there is nothing left to release.
+		/// </summary>
+		public void Dispose() { Objects.Clear(); }
 	}
 
 	public class PropertyData

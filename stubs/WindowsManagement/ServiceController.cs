@@ -15,7 +15,7 @@ namespace System.ServiceProcess
 		public TimeoutException(string message) : base(message) { }
 	}
 
-	public class ServiceController
+	public class ServiceController : System.ComponentModel.Component
 	{
 		public string MachineName = ".";
 		public string ServiceName = "";
