@@ -55,7 +55,7 @@ namespace System.Management
 		/// <summary>
 		/// The objects were read from their files in full, so there is nothing left to release.
 		/// </summary>
-		public void Dispose() { Objects.Clear(); }
+		public void Dispose() { }
 	}
 
 	public class PropertyData

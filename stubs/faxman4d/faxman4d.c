@@ -26,17 +26,16 @@ int FaxRegisterApp(const char *AppID, int AppNotifyWnd)
 	return registered[i];
 }
 
-int FaxUnregisterApp(int pAppID)
-{
-	int i = (pAppID > 0) ? slot_of(pAppID) : -1;
-	if (i < 0) return -14;
-	registered[i] = 0;
-	return 0;
-}
-
 static int known(int pAppID)
 {
 	return pAppID > 0 && slot_of(pAppID) >= 0;
+}
+
+int FaxUnregisterApp(int pAppID)
+{
+	if (!known(pAppID)) return -14;
+	registered[slot_of(pAppID)] = 0;
+	return 0;
 }
 
 int FaxCreate(int pAppID, const char *InputFiles, const char *FaxFile, int Flags)
