@@ -10,8 +10,8 @@ namespace wfxctl32
 	/// </summary>
 
 	[Guid("17EAB2A1-70E2-11CE-A7FB-008029E0ABE9")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface IOleAttachment
 	{
@@ -71,8 +71,8 @@ namespace wfxctl32
 	/// </summary>
 
 	[Guid("18EAB2A1-70E3-11CE-A7FB-008029E0ABE9")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface IOleAttachments
 	{
@@ -100,8 +100,8 @@ namespace wfxctl32
 	/// </summary>
 
 	[Guid("17EAB2A1-80E2-11CE-A7FB-008029E0ABE9")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface IOleCoverPage
 	{
@@ -129,8 +129,8 @@ namespace wfxctl32
 	/// </summary>
 
 	[Guid("18EAB2A1-80E3-11CE-A7FB-008029E0ABE9")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface IOleCoverPages
 	{
@@ -156,8 +156,8 @@ namespace wfxctl32
 	/// </summary>
 
 	[Guid("A03325C1-5ADA-11CE-A7FB-008029E0ABE9")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface IOleWinFaxApp
 	{
@@ -237,8 +237,8 @@ namespace wfxctl32
 	/// Interface ISDKFXConverter
 	/// </summary>
 	[Guid("762BDF81-9B9A-11D0-A413-00805F84C89A")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ISDKFXConverter
 	{

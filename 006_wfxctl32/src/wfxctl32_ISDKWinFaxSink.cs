@@ -364,7 +364,7 @@ namespace wfxctl32
 	}
 	// Declaration of the class that implement the CoClass interface
   [Guid("DA4E5220-FE02-11D0-BD2E-00805F98AB78")]
-  [ClassInterface((short)0)]
+  [ClassInterface(ClassInterfaceType.None)]
   [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [ComImport]
   public class CHostCtrlClass : IHostCtrl, CHostCtrl
