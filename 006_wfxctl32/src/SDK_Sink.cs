@@ -23,25 +23,25 @@ namespace wfxctl32
 		public int m_dwCookie = 0;
 		
 		
-		public void Status([In, MarshalAs(UnmanagedType.BStr)] string strMsg)
+		public void Status([In, MarshalAs(UnmanagedType.BStr)] string entryID)
 		{
 			// Events for which this helper has no handler are silently ignored, since other
 			// helpers carry those handlers.
 			if (m_StatusDelegate != null) 
-				m_StatusDelegate(strMsg);
+				m_StatusDelegate(entryID);
 		}
-		public void ReceivedEvent([In, MarshalAs(UnmanagedType.BStr)] string strMsg)
+		public void ReceivedEvent([In, MarshalAs(UnmanagedType.BStr)] string entryID)
 		{
 			if (m_ReceivedEventDelegate != null) 
-				m_ReceivedEventDelegate(strMsg);
+				m_ReceivedEventDelegate(entryID);
 		}
 		/// <summary>
-		/// The host passes the entry ID as a 16-bit value, so handlers receive a short.
+		/// The host passes the index as a 16-bit value, so handlers receive a short.
 		/// </summary>
-		public void EntryIDReady([In, MarshalAs(UnmanagedType.BStr)] string strMsg, [In, MarshalAs(UnmanagedType.I2)] short EntryID)
+		public void EntryIDReady([In, MarshalAs(UnmanagedType.BStr)] string entryID, [In, MarshalAs(UnmanagedType.I2)] short index)
 		{
 			if (m_EntryIDReadyDelegate != null) 
-				m_EntryIDReadyDelegate(strMsg, EntryID);
+				m_EntryIDReadyDelegate(entryID, index);
 		}
 		
 		internal ISDK_Sink_SinkHelper()

@@ -29,10 +29,10 @@ namespace wfxctl32
 		/// The two integers are passed through unchanged as 32-bit values. Their meaning comes from
 		/// the host.
 		/// </summary>
-		public void EventReceivedEx([In,MarshalAs(UnmanagedType.BStr)] System.String lpszBalance, [In,MarshalAs(UnmanagedType.I4)] System.Int32 lBalanceType, [In,MarshalAs(UnmanagedType.I4)] System.Int32 lSeverity)
+		public void EventReceivedEx([In,MarshalAs(UnmanagedType.BStr)] System.String entryID, [In,MarshalAs(UnmanagedType.I4)] System.Int32 permID, [In,MarshalAs(UnmanagedType.I4)] System.Int32 eventtype)
 		{
 			if (m_EventReceivedExDelegate != null){
-				m_EventReceivedExDelegate(lpszBalance,lBalanceType,lSeverity);}
+				m_EventReceivedExDelegate(entryID,permID,eventtype);}
 		}
 		/// <summary>
 		/// Every advised helper answers this call. A helper without an identifier handler returns
@@ -49,28 +49,28 @@ namespace wfxctl32
 			if (m_HostShuttingDownDelegate != null){
 				m_HostShuttingDownDelegate();}
 		}
-		public void JobGoneActive([In,MarshalAs(UnmanagedType.BStr)] System.String bstrJobParamsIn)
+		public void JobGoneActive([In,MarshalAs(UnmanagedType.BStr)] System.String entryID)
 		{
 			if (m_JobGoneActiveDelegate != null){
-				m_JobGoneActiveDelegate(bstrJobParamsIn);}
+				m_JobGoneActiveDelegate(entryID);}
 		}
 		/// <summary>
-		/// The flags are handed to the handler as received, without interpretation.
+		/// The status is handed to the handler as received, without interpretation.
 		/// </summary>
-		public void JobCompleted([In,MarshalAs(UnmanagedType.BStr)] System.String bstrJobParams, [In,MarshalAs(UnmanagedType.I4)] System.Int32 dwOriginalFlags)
+		public void JobCompleted([In,MarshalAs(UnmanagedType.BStr)] System.String entryID, [In,MarshalAs(UnmanagedType.I4)] System.Int32 Status)
 		{
 			if (m_JobCompletedDelegate != null){
-				m_JobCompletedDelegate(bstrJobParams,dwOriginalFlags);}
+				m_JobCompletedDelegate(entryID,Status);}
 		}
-		public void EventReceived([In,MarshalAs(UnmanagedType.BStr)] System.String bstrXmlEvent)
+		public void EventReceived([In,MarshalAs(UnmanagedType.BStr)] System.String entryID)
 		{
 			if (m_EventReceivedDelegate != null){
-				m_EventReceivedDelegate(bstrXmlEvent);}
+				m_EventReceivedDelegate(entryID);}
 		}
-		public void EntryIDReady([In,MarshalAs(UnmanagedType.BStr)] System.String strServiceName, [In,MarshalAs(UnmanagedType.BStr)] System.String strUID)
+		public void EntryIDReady([In,MarshalAs(UnmanagedType.BStr)] System.String HostEID, [In,MarshalAs(UnmanagedType.BStr)] System.String ClientEID)
 		{
 			if (m_EntryIDReadyDelegate != null){
-				m_EntryIDReadyDelegate(strServiceName,strUID);}
+				m_EntryIDReadyDelegate(HostEID,ClientEID);}
 		}
 		internal ISDKWinFaxSink_SinkHelper()
 		{
