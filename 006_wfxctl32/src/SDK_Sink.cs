@@ -65,11 +65,9 @@ namespace wfxctl32
 		// Helper function to Initialize connection point
 		private void  Init()
 		{	
-			UCOMIConnectionPoint tmp = null;
 			// This is the interface ID of the sink interface whose connection point is requested.
-			Guid tmp_guid = new Guid(new byte[]{(byte)0xa0, (byte)0xf9, (byte)0x12, (byte)0x6f, (byte)0xfb, (byte)0x75, (byte)0xd0, (byte)0x11, (byte)0xbd, (byte)0x2a, (byte)0x0, (byte)0x80, (byte)0x5f, (byte)0x98, (byte)0xab, (byte)0x78});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tmp);
-			m_ConnectionPoint = (UCOMIConnectionPoint) tmp;
+			Guid tmp_guid = new Guid(new byte[]{0xa0, 0xf9, 0x12, 0x6f, 0xfb, 0x75, 0xd0, 0x11, 0xbd, 0x2a, 0x0, 0x80, 0x5f, 0x98, 0xab, 0x78});
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out m_ConnectionPoint);
 			// A fresh list is created together with the connection point, so the two are always
 			// both set or both null.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -83,11 +81,9 @@ namespace wfxctl32
 			// last removal released it.
 			if (m_ConnectionPoint == null) Init();
 			ISDK_Sink_SinkHelper tmpEventSinkHelper = new ISDK_Sink_SinkHelper();
-			int dwCookie = 0;
 			// Advise comes before the delegate is stored, so an event arriving in between reaches
 			// a helper with a null delegate and is dropped.
-			m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out dwCookie);
-			tmpEventSinkHelper.m_dwCookie = dwCookie;
+			m_ConnectionPoint.Advise(tmpEventSinkHelper, out tmpEventSinkHelper.m_dwCookie);
 			tmpEventSinkHelper.m_StatusDelegate = tmpDelegate;
 			// The helper is kept so a later remove can find it by delegate and unadvise it with
 			// its cookie.
@@ -132,9 +128,7 @@ namespace wfxctl32
 			lock(this){
 			if (m_ConnectionPoint == null) Init();
 			ISDK_Sink_SinkHelper tmpEventSinkHelper = new ISDK_Sink_SinkHelper();
-			int dwCookie = 0;
-			m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out dwCookie);
-			tmpEventSinkHelper.m_dwCookie = dwCookie;
+			m_ConnectionPoint.Advise(tmpEventSinkHelper, out tmpEventSinkHelper.m_dwCookie);
 			tmpEventSinkHelper.m_ReceivedEventDelegate = tmpDelegate;
 			m_aEventSinkHelpers.Add(tmpEventSinkHelper);
 			}
@@ -169,9 +163,7 @@ namespace wfxctl32
 			lock(this){
 			if (m_ConnectionPoint == null) Init();
 			ISDK_Sink_SinkHelper tmpEventSinkHelper = new ISDK_Sink_SinkHelper();
-			int dwCookie = 0;
-			m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out dwCookie);
-			tmpEventSinkHelper.m_dwCookie = dwCookie;
+			m_ConnectionPoint.Advise(tmpEventSinkHelper, out tmpEventSinkHelper.m_dwCookie);
 			tmpEventSinkHelper.m_EntryIDReadyDelegate = tmpDelegate;
 			m_aEventSinkHelpers.Add(tmpEventSinkHelper);
 			}

@@ -91,12 +91,10 @@ namespace wfxctl32
 		private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
 		private void Init()
 		{
-      UCOMIConnectionPoint tmp = null;
 			// This is the interface ID of the sink interface, used to locate its connection point
 			// in the container.
-			Guid tmp_guid = new Guid(new byte[]{(byte)0x83, (byte)0xBB, (byte)0x97, (byte)0x0A, (byte)0x5A, (byte)0xFF, (byte)0xD0, (byte)0x11, (byte)0xBD, (byte)0x2E, (byte)0x00, (byte)0x80, (byte)0x5F, (byte)0x98, (byte)0xAB, (byte)0x78});
-      m_ConnectionPointContainer.FindConnectionPoint(ref(tmp_guid), out(tmp));
-      m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+			Guid tmp_guid = new Guid(new byte[]{0x83, 0xBB, 0x97, 0x0A, 0x5A, 0xFF, 0xD0, 0x11, 0xBD, 0x2E, 0x00, 0x80, 0x5F, 0x98, 0xAB, 0x78});
+      m_ConnectionPointContainer.FindConnectionPoint(ref(tmp_guid), out(m_ConnectionPoint));
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public void add_HostMailBoxChange(ISDKWinFaxSink_HostMailBoxChangeEventHandler tmpDelegate)
@@ -106,11 +104,9 @@ namespace wfxctl32
       // last removal released it.
       if (m_ConnectionPoint == null) Init();
       ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
-      int dwCookie = 0;
       // The cookie from Advise is stored on the helper before the helper is listed, so remove can
       // always unadvise it.
-      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
-      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      m_ConnectionPoint.Advise(tmpEventSinkHelper, out(tmpEventSinkHelper.m_dwCookie));
       tmpEventSinkHelper.m_HostMailBoxChangeDelegate = tmpDelegate;
       m_aEventSinkHelpers.Add(tmpEventSinkHelper);
 			}
@@ -144,9 +140,7 @@ namespace wfxctl32
 			lock(this){
       if (m_ConnectionPoint == null) Init();
       ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
-      int dwCookie = 0;
-      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
-      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      m_ConnectionPoint.Advise(tmpEventSinkHelper, out(tmpEventSinkHelper.m_dwCookie));
       tmpEventSinkHelper.m_EventReceivedExDelegate = tmpDelegate;
       m_aEventSinkHelpers.Add(tmpEventSinkHelper);
 			}
@@ -176,9 +170,7 @@ namespace wfxctl32
 			lock(this){
       if (m_ConnectionPoint == null) Init();
       ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
-      int dwCookie = 0;
-      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
-      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      m_ConnectionPoint.Advise(tmpEventSinkHelper, out(tmpEventSinkHelper.m_dwCookie));
       tmpEventSinkHelper.m_GetIdentifierDelegate = tmpDelegate;
       m_aEventSinkHelpers.Add(tmpEventSinkHelper);
 			}
@@ -209,9 +201,7 @@ namespace wfxctl32
 			lock(this){
       if (m_ConnectionPoint == null) Init();
       ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
-      int dwCookie = 0;
-      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
-      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      m_ConnectionPoint.Advise(tmpEventSinkHelper, out(tmpEventSinkHelper.m_dwCookie));
       tmpEventSinkHelper.m_HostShuttingDownDelegate = tmpDelegate;
       m_aEventSinkHelpers.Add(tmpEventSinkHelper);
 			}
@@ -238,9 +228,7 @@ namespace wfxctl32
 			lock(this){
       if (m_ConnectionPoint == null) Init();
       ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
-      int dwCookie = 0;
-      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
-      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      m_ConnectionPoint.Advise(tmpEventSinkHelper, out(tmpEventSinkHelper.m_dwCookie));
       tmpEventSinkHelper.m_JobGoneActiveDelegate = tmpDelegate;
       m_aEventSinkHelpers.Add(tmpEventSinkHelper);
 			}
@@ -267,9 +255,7 @@ namespace wfxctl32
 			lock(this){
       if (m_ConnectionPoint == null) Init();
       ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
-      int dwCookie = 0;
-      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
-      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      m_ConnectionPoint.Advise(tmpEventSinkHelper, out(tmpEventSinkHelper.m_dwCookie));
       tmpEventSinkHelper.m_JobCompletedDelegate = tmpDelegate;
       m_aEventSinkHelpers.Add(tmpEventSinkHelper);
 			}
@@ -296,9 +282,7 @@ namespace wfxctl32
 			lock(this){
       if (m_ConnectionPoint == null) Init();
       ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
-      int dwCookie = 0;
-      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
-      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      m_ConnectionPoint.Advise(tmpEventSinkHelper, out(tmpEventSinkHelper.m_dwCookie));
       tmpEventSinkHelper.m_EventReceivedDelegate = tmpDelegate;
       m_aEventSinkHelpers.Add(tmpEventSinkHelper);
 			}
@@ -325,9 +309,7 @@ namespace wfxctl32
 			lock(this){
       if (m_ConnectionPoint == null) Init();
       ISDKWinFaxSink_SinkHelper tmpEventSinkHelper = new ISDKWinFaxSink_SinkHelper();
-      int dwCookie = 0;
-      m_ConnectionPoint.Advise((object) tmpEventSinkHelper, out(dwCookie));
-      tmpEventSinkHelper.m_dwCookie = dwCookie;
+      m_ConnectionPoint.Advise(tmpEventSinkHelper, out(tmpEventSinkHelper.m_dwCookie));
       tmpEventSinkHelper.m_EntryIDReadyDelegate = tmpDelegate;
       m_aEventSinkHelpers.Add(tmpEventSinkHelper);
 			}
