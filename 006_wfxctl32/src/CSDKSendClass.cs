@@ -6,40 +6,6 @@ using System.Runtime.InteropServices.ComTypes;
 namespace wfxctl32
 {
     /// <summary>
-    /// COM coclass for scanning; the runtime creates the native object from this Guid, so the Guid
-    /// must match the registered class or construction fails. Members are bound by DispId, so
-    /// renaming a method is harmless but changing a DispId breaks the call.
-    /// </summary>
-    [ComImport()]
-    [Guid("E13DF740-DE57-11D0-A414-00805F84C89A"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class CSDKScanClass : ISDKScan, CSDKScan
-    {
-        /// <summary>
-        /// DispIds start at 2 in this class; the numbers must stay as declared because dispatch
-        /// goes by number, not by name.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)][return: MarshalAs(UnmanagedType.Error)]
-        public virtual extern int ScanAndSend();
-
-        /// <summary>
-        /// PreserveSig with an Error return means a failing HRESULT comes back as the int instead
-        /// of being thrown, so callers must test the result themselves. The three ref arguments are
-        /// passed in and may be written back by the native side.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)][return: MarshalAs(UnmanagedType.Error)]
-        public virtual extern int ScanToAttachment(ref short pnPages, [MarshalAs(UnmanagedType.BStr)] ref string lpszBasePath, [MarshalAs(UnmanagedType.BStr)] ref string lpszExtension);
-
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)][return: MarshalAs(UnmanagedType.Error)]
-        public virtual extern int ScanToFile(ref short pnPages, [MarshalAs(UnmanagedType.BStr)] ref string lpszBasePath, [MarshalAs(UnmanagedType.BStr)] ref string lpszExtension);
-
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)][return: MarshalAs(UnmanagedType.Error)]
-        public virtual extern int IsScanningEnabled();
-
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6)][return: MarshalAs(UnmanagedType.Error)]
-        public virtual extern int SelectScanner();
-    }
-
-    /// <summary>
     /// Send coclass that also raises events through the ISDK_Sink source interface. The
     /// ComSourceInterfaces string is a double-null-terminated list of interface names, so the
     /// trailing "\0\0" must stay for the event wiring to parse it.
@@ -291,58 +257,5 @@ namespace wfxctl32
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void remove_EntryIDReady(ISDK_Sink_EntryIDReadyEventHandler tmpDelegate);
-    }
-
-    /// <summary>
-    /// Pure IDispatch interface: calls go through Invoke by DispId, so the member order here does
-    /// not affect binding, but the DispIds do.
-    /// </summary>
-    [ComImport]
-    [Guid("DA4E5221-FE02-11D0-BD2E-00805F98AB78"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    public interface IHostCtrl
-    {
-        /// <summary>
-        /// Returns bool under PreserveSig; the default bool marshaling is a 4-byte Win32 BOOL, so
-        /// any non-zero value reads as true.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
-        bool IsAHost();
-
-        /// <summary>
-        /// Verifies a password and fills in the error code and version numbers through ref
-        /// arguments; these are only meaningful after the call returns.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)]
-        bool IsHostVerifyPasswordOSInfo([MarshalAs(UnmanagedType.BStr)] string password, ref short error, ref int majorver, ref int minorver, ref int TWVersion);
-
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)]
-        int GetHostCapabilities();
-
-        /// <summary>
-        /// Named for the release sequence; it is declared only here, with its result as a bool.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)]
-        bool PreFinalRelease();
-    }
-
-    /// <summary>
-    /// Viewer coclass; each method takes a message ID string and returns a short status instead of
-    /// throwing.
-    /// </summary>
-    [ComImport()]
-    [Guid("B71B64C0-8EF2-11D0-961C-444553540000"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class CSDKViewClass : ISDKView, CSDKView
-    {
-        /// <summary>
-        /// DispIds start at 3 here, so numbers 1 and 2 are not bound in this class.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)]
-        public virtual extern short ViewFax([MarshalAs(UnmanagedType.BStr)] string messageID);
-        
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)]
-        public virtual extern short PlayVoice([MarshalAs(UnmanagedType.BStr)] string messageID);
-        
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)]
-        public virtual extern short ViewBFT([MarshalAs(UnmanagedType.BStr)] string messageID);
     }
 }

@@ -2,61 +2,7 @@ namespace wfxctl32
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    
-    /// <summary>
-    /// Delegates for the sink events are marked ComVisible(false) so they stay .NET-only and are
-    /// never exported to COM callers.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate void ISDKWinFaxSink_EventReceivedExEventHandler([MarshalAs(UnmanagedType.BStr)] string entryID, int permID, int eventtype);
-    
-    [ComVisible(false)]
-    [return: MarshalAs(UnmanagedType.BStr)]
-    public delegate string ISDKWinFaxSink_GetIdentifierEventHandler();
-    
-    [ComVisible(false)]
-    public delegate void ISDKWinFaxSink_HostMailBoxChangeEventHandler();
-    
-    [ComVisible(false)]
-    public delegate void ISDKWinFaxSink_HostShuttingDownEventHandler();
-    
-    [ComVisible(false)]
-    public delegate void ISDKWinFaxSink_JobCompletedEventHandler([MarshalAs(UnmanagedType.BStr)] string entryID, int Status);
-    
-    [ComVisible(false)]
-    public delegate void ISDKWinFaxSink_JobGoneActiveEventHandler([MarshalAs(UnmanagedType.BStr)] string entryID);
-    
-    /// <summary>
-    /// A dispatch-only interface, so calls are routed by DispId rather than vtable slot. The
-    /// DispIds must match the type library; renaming methods is harmless, but renumbering breaks
-    /// callbacks.
-    /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
-    [ComImport()]
-    [Guid("6F12F9A0-75FB-11D0-BD2A-00805F98AB78")]
-    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    public interface ISDK_Sink
-    {
-        [DispId(1)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void EntryIDReady([MarshalAs(UnmanagedType.BStr)] string entryID, short index);
-        [DispId(2)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void ReceivedEvent([MarshalAs(UnmanagedType.BStr)] string entryID);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(3)]
-        void Status([MarshalAs(UnmanagedType.BStr)] string entryID);
-    }
-    
-    [ComVisible(false)]
-    public delegate void ISDK_Sink_EntryIDReadyEventHandler([MarshalAs(UnmanagedType.BStr)] string entryID, short index);
-    
-    [ComVisible(false)]
-    public delegate void ISDK_Sink_ReceivedEventEventHandler([MarshalAs(UnmanagedType.BStr)] string entryID);
-    
-    [ComVisible(false)]
-    public delegate void ISDK_Sink_StatusEventHandler([MarshalAs(UnmanagedType.BStr)] string entryID);
-    
+
     /// <summary>
     /// A ComImport class: "new SDKMailBoxClass()" creates the COM object registered under this
     /// CLSID. The extern members have no managed body and run inside that object.
