@@ -44,13 +44,13 @@ namespace DORTELIO.FaxAdmin.Providers.MSFaxXP
 
         internal bool Monitoring;
         internal string DocumentPath = null;
-        internal bool Cancelled = true;
-        internal bool Sending = true;
+        internal bool historyOnSuccess = true;
+        internal bool historyOnFail = true;
         internal bool Disposed;
 
         internal DORTELIO.FaxAdmin.Common.FaxCoverPageCollection coverPages = null;
         internal bool attachFile;
-        internal string priorityURGENT = "Normal";
+        internal string priority = "Normal";
         internal bool offPeak;
 
         #endregion	
@@ -113,13 +113,13 @@ namespace DORTELIO.FaxAdmin.Providers.MSFaxXP
         		
 		/// <summary>
 		/// The list offers "Low", "Normal" and "High", and the chosen text is kept as given in
-		/// priorityURGENT.
+		/// priority.
 		/// </summary>
 		[PreferenceProperty("FaxAdmin/MS Fax", "Priority", PreferenceType.List, new object[] {"Low", "Normal", "High"}, "MS Fax send Priority.")]
 		public string Priority
 		{
-			get { return this.priorityURGENT; }
-			set { priorityURGENT = value; }
+			get { return this.priority; }
+			set { priority = value; }
         }
         		
 		[PreferenceProperty("FaxAdmin/MS Fax", "OffPeak", PreferenceType.Boolean, null, "Send fax during MS Fax off peak times.")]
@@ -132,19 +132,15 @@ namespace DORTELIO.FaxAdmin.Providers.MSFaxXP
 		[PreferenceProperty("FaxAdmin/MS Fax", "History On Success", PreferenceType.Boolean, null, "")]
         public bool HistoryOnSuccess
         {
-            // Stored in the field named Cancelled, so this preference and Cancelled are the same
-            // value and setting either changes both.
-            get { return this.Cancelled; }
-            set { Cancelled = value; }
+            get { return this.historyOnSuccess; }
+            set { historyOnSuccess = value; }
         }
 		
 		[PreferenceProperty("FaxAdmin/MS Fax", "History On Fail", PreferenceType.Boolean, null, "")]
 		public bool HistoryOnFail
 		{
-			// Stored in the field named Sending, so this preference and Sending are the same
-			// value; both start out true.
-			get { return this.Sending; }
-            set { Sending = value; }
+			get { return this.historyOnFail; }
+            set { historyOnFail = value; }
         }
 
 		public override bool IsInstalled
