@@ -17,7 +17,7 @@ namespace DORTELIO.FaxAdmin.Providers.MSFax2000
 
         internal Hashtable ExtraData;
 
-        internal DORTELIO.FaxAdmin.Common.FaxCoverPageCollection CoverPage = new DORTELIO.FaxAdmin.Common.FaxCoverPageCollection();
+        internal DORTELIO.FaxAdmin.Common.FaxCoverPageCollection CoverPageList = new DORTELIO.FaxAdmin.Common.FaxCoverPageCollection();
 
         internal bool Initialized = false;
 
@@ -66,7 +66,7 @@ namespace DORTELIO.FaxAdmin.Providers.MSFax2000
             get{
                 // Loading the server fills the collection from its cover pages.
                 this.LoadMSFaxServer("");
-                return CoverPage;
+                return CoverPageList;
             }
         }
 
@@ -88,7 +88,7 @@ namespace DORTELIO.FaxAdmin.Providers.MSFax2000
                     return false;
                 }
                 // Sending mode 0 means off-peak; any other value reads as false.
-                return (Server.SendingMode == 0)? true : false;
+                return Server.SendingMode == 0;
             }
             set{
                 // True maps to mode 0 and false to mode 1. When the server cannot be loaded the
@@ -116,7 +116,7 @@ namespace DORTELIO.FaxAdmin.Providers.MSFax2000
         #region Methods
 
         /// <summary>
-        /// Creates and connects the fax server once, filling CoverPage from its cover pages.
+        /// Creates and connects the fax server once, filling CoverPageList from its cover pages.
         /// </summary>
         internal Errors LoadMSFaxServer(string ServerName)
         {
@@ -131,9 +131,9 @@ namespace DORTELIO.FaxAdmin.Providers.MSFax2000
             catch (System.Runtime.InteropServices.COMException) {
                 return Errors.ServerUnavailable;
             }
-            CoverPage.Clear();
+            CoverPageList.Clear();
             foreach (string file in Server.GetCoverPages()) {
-                CoverPage.Add(new FaxCoverPage(System.IO.Path.GetFileNameWithoutExtension(file), file));
+                CoverPageList.Add(new FaxCoverPage(System.IO.Path.GetFileNameWithoutExtension(file), file));
             }
             Initialized = true;
             return Errors.Success;
