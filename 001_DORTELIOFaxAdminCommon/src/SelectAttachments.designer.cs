@@ -15,7 +15,7 @@ namespace DORTELIO.FaxAdmin.Common
 		internal DevExpress.XtraNavBar.NavBarControl NavBar;
 		internal DevExpress.XtraNavBar.NavBarGroup NavGroup;
 		internal DevExpress.XtraNavBar.NavBarItem AddNavItem, RemoveNavItem;
-		internal DevExpress.LookAndFeel.DefaultLookAndFeel LookAndFeel;
+		internal DevExpress.LookAndFeel.DefaultLookAndFeel FormLookAndFeel;
 		internal LinkLabel HelpLink;
 		internal CheckBox OptionCheckBox;
 		internal System.ComponentModel.IContainer Components;

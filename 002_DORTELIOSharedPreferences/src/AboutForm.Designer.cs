@@ -21,7 +21,7 @@ namespace DORTELIO.Shared.Preferences
 		internal PictureEdit LogoPicture;
 		internal TreeListColumn NameColumn;
 		internal PanelControl HeaderPanel;
-		internal DefaultLookAndFeel LookAndFeel;
+		internal DefaultLookAndFeel FormLookAndFeel;
 		internal IContainer Components;
 		internal Label VersionLabel;
 		internal TreeListColumn ValueColumn;

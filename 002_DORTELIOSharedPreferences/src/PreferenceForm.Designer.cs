@@ -14,7 +14,7 @@ namespace DORTELIO.Shared.Preferences
 	{
 		internal Panel TopPanel;
 		internal SimpleButton OkButton;
-		internal SimpleButton CancelButton;
+		internal SimpleButton CancelPreferencesButton;
 		internal SimpleButton ApplyButton;
 		internal Hashtable ControlMap;
 		internal System.Collections.IList Pages;

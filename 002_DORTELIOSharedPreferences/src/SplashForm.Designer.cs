@@ -7,7 +7,7 @@ namespace DORTELIO.Shared.Preferences
 {
 	internal class SplashForm : XtraForm
 	{
-		internal DefaultLookAndFeel LookAndFeel;
+		internal DefaultLookAndFeel FormLookAndFeel;
 		internal IContainer Components;
 		internal PictureBox Logo;
 	}

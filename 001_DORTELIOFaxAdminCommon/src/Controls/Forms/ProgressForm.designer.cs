@@ -7,7 +7,7 @@ namespace DORTELIO.FaxAdmin.Common.Controls.Forms
 	{
 		internal IContainer Components;
 		internal ProgressBarControl ProgressBar;
-		internal DevExpress.LookAndFeel.DefaultLookAndFeel LookAndFeel;
+		internal DevExpress.LookAndFeel.DefaultLookAndFeel FormLookAndFeel;
 		internal LabelControl StatusLabel;
 	}
 }

@@ -14,9 +14,9 @@ namespace DORTELIO.FaxAdmin.Common.Controls.Forms
 		public static bool allowSendPrompt;
 		public static bool onlyOnePreview;
 		public static bool previewShown;
-		internal SimpleButton SendButton, CancelButton;
+		internal SimpleButton SendButton, CancelSendButton;
 		internal IContainer Components;
-		internal DefaultLookAndFeel LookAndFeel;
+		internal DefaultLookAndFeel FormLookAndFeel;
 
 		internal DefaultToolTipController ToolTips;
 		internal Panel OptionsPanel;
@@ -33,7 +33,7 @@ namespace DORTELIO.FaxAdmin.Common.Controls.Forms
 		{
 			this.OptionsPanel = new System.Windows.Forms.Panel();
 			this.SendButton = new DevExpress.XtraEditors.SimpleButton();
-			this.CancelButton = new DevExpress.XtraEditors.SimpleButton();
+			this.CancelSendButton = new DevExpress.XtraEditors.SimpleButton();
 			this.SuspendLayout();
 			// 
 			// OptionsPanel
@@ -52,23 +52,23 @@ namespace DORTELIO.FaxAdmin.Common.Controls.Forms
 			this.SendButton.TabIndex = 1;
 			this.SendButton.Text = "Send";
 			// 
-			// CancelButton
+			// CancelSendButton
 			// 
-			this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.CancelButton.Location = new System.Drawing.Point(208, 168);
-			this.CancelButton.Name = "CancelButton";
-			this.CancelButton.Size = new System.Drawing.Size(72, 24);
-			this.CancelButton.TabIndex = 2;
-			this.CancelButton.Text = "Cancel";
+			this.CancelSendButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.CancelSendButton.Location = new System.Drawing.Point(208, 168);
+			this.CancelSendButton.Name = "CancelSendButton";
+			this.CancelSendButton.Size = new System.Drawing.Size(72, 24);
+			this.CancelSendButton.TabIndex = 2;
+			this.CancelSendButton.Text = "Cancel";
 			// 
 			// baseQuickOptions
 			// 
 			this.AcceptButton = this.SendButton;
-			base.CancelButton = this.CancelButton;
+			this.CancelButton = this.CancelSendButton;
 			this.ClientSize = new System.Drawing.Size(288, 200);
 			this.Controls.Add(this.OptionsPanel);
 			this.Controls.Add(this.SendButton);
-			this.Controls.Add(this.CancelButton);
+			this.Controls.Add(this.CancelSendButton);
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
 			this.Name = "baseQuickOptions";

@@ -4,7 +4,7 @@ namespace T.T.Providers.FaxTalk
 	public class BlastStatus : XtraForm
 	{
 		internal System.ComponentModel.IContainer Components;
-		internal DevExpress.LookAndFeel.DefaultLookAndFeel LookAndFeel;
+		internal DevExpress.LookAndFeel.DefaultLookAndFeel FormLookAndFeel;
 		internal ProgressBarControl ProgressBar;
 		internal LabelControl StatusLabel;
 

@@ -16,8 +16,8 @@ namespace DORTELIO.Shared.ActUI.Controls.Forms
 		public bool bCompaniesSelected;
 		internal SimpleButton OkButton;
 		internal IContainer Components;
-		internal SimpleButton CancelButton;
-		internal DevExpress.LookAndFeel.DefaultLookAndFeel LookAndFeel;
+		internal SimpleButton CancelSelectionButton;
+		internal DevExpress.LookAndFeel.DefaultLookAndFeel FormLookAndFeel;
 		internal ContactList ContactListSource;
 		internal CompanyList CompanyListSource;
 		internal Contact CurrentContact;
