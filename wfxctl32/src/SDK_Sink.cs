@@ -66,7 +66,7 @@ namespace wfxctl32
 		private void  Init()
 		{	
 			// This is the interface ID of the sink interface whose connection point is requested.
-			Guid tmp_guid = new Guid(new byte[]{0xa0, 0xf9, 0x12, 0x6f, 0xfb, 0x75, 0xd0, 0x11, 0xbd, 0x2a, 0x0, 0x80, 0x5f, 0x98, 0xab, 0x78});
+			Guid tmp_guid = typeof(ISDK_Sink).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out m_ConnectionPoint);
 			// A fresh list is created together with the connection point, so the two are always
 			// both set or both null.

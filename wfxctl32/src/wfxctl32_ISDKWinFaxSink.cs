@@ -93,7 +93,7 @@ namespace wfxctl32
 		{
 			// This is the interface ID of the sink interface, used to locate its connection point
 			// in the container.
-			Guid tmp_guid = new Guid(new byte[]{0x83, 0xBB, 0x97, 0x0A, 0x5A, 0xFF, 0xD0, 0x11, 0xBD, 0x2E, 0x00, 0x80, 0x5F, 0x98, 0xAB, 0x78});
+			Guid tmp_guid = typeof(ISDKWinFaxSink).GUID;
       m_ConnectionPointContainer.FindConnectionPoint(ref(tmp_guid), out(m_ConnectionPoint));
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
